@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using Microsoft.Win32;
-using Microsoft.SqlServer.Management.Smo;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
 using SeldeDor.DRDataLayer;

@@ -18,7 +18,6 @@ using static System.Net.WebRequestMethods;
 using System.Data;
 using System.Net.NetworkInformation;
 using System.ComponentModel;
-using static SoltaNex.UtilityService.WebserviceManager;
 using static SoltaNex.Updator;
 
 
@@ -51,7 +50,7 @@ namespace SoltaNex
                
 
                 strpath = Assembly.GetExecutingAssembly().CodeBase;
-                strpath = Path.GetDirectoryName(strpath).Replace("file:\\", "");
+                strpath = Path.GetDirectoryName(new Uri(strpath).LocalPath);
                 strRepFilePath = strpath + "\\Replication_Files\\";
                 strDmlSourcepath = strpath + "\\Dml_Source_Files\\";
                 Utility.Loggit("Getting new version variables");

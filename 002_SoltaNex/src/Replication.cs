@@ -220,7 +220,7 @@ namespace SoltaNex
 						foreach (long beeTemp in lstDeleteCheck)
 						{
 							deleteCount++;
-							if (deletestr.Length > 1)
+							if (deletestr.Length > 0)
 							{
 								deletestr.Append(",");
 							}

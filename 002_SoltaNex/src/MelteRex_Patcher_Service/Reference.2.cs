@@ -2,8 +2,6 @@ namespace SoltaNex.MelteRex_Patcher_Service {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Runtime.Serialization.DataContractAttribute(Name="EManifestGroup", Namespace="http://schemas.datacontract.org/2004/07/MelteRex_Patcher_Service")]
     public enum EManifestGroup : int {
         
@@ -554,7 +552,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<System.Tuple<WsrvResponse, SecurityToken>> GetSecurityTokenAsync(long storeId, string username, string password) {
-            return base.Channel.GetSecurityTokenAsync(storeId, username, password);
+            return System.Threading.Tasks.Task.Run(() => this.GetSecurityToken(storeId, username, password));
         }
         
         public System.Tuple<WsrvResponse, System.Collections.Generic.List<EGroupAttrib>> GetGroupAttribList(SecurityToken securityToken, long storeId) {
@@ -562,7 +560,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<System.Tuple<WsrvResponse, System.Collections.Generic.List<EGroupAttrib>>> GetGroupAttribListAsync(SecurityToken securityToken, long storeId) {
-            return base.Channel.GetGroupAttribListAsync(securityToken, storeId);
+            return System.Threading.Tasks.Task.Run(() => this.GetGroupAttribList(securityToken, storeId));
         }
         
         public System.Tuple<WsrvResponse, EManifestVersion> GetLastestManifestVersion(SecurityToken securityToken, long storeId, SoltaNex.MelteRex_Patcher_Service.EManifestGroup manifestGroup, int lastManifestId) {
@@ -570,7 +568,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<System.Tuple<WsrvResponse, EManifestVersion>> GetLastestManifestVersionAsync(SecurityToken securityToken, long storeId, SoltaNex.MelteRex_Patcher_Service.EManifestGroup manifestGroup, int lastManifestId) {
-            return base.Channel.GetLastestManifestVersionAsync(securityToken, storeId, manifestGroup, lastManifestId);
+            return System.Threading.Tasks.Task.Run(() => this.GetLastestManifestVersion(securityToken, storeId, manifestGroup, lastManifestId));
         }
         
         public System.Tuple<WsrvResponse, System.Collections.Generic.List<System.Tuple<SoltaNex.MelteRex_Patcher_Service.EManifestGroup, int>>> GetAllLastManifestVersionIDs(SecurityToken securityToken, long storeId) {
@@ -578,7 +576,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<System.Tuple<WsrvResponse, System.Collections.Generic.List<System.Tuple<SoltaNex.MelteRex_Patcher_Service.EManifestGroup, int>>>> GetAllLastManifestVersionIDsAsync(SecurityToken securityToken, long storeId) {
-            return base.Channel.GetAllLastManifestVersionIDsAsync(securityToken, storeId);
+            return System.Threading.Tasks.Task.Run(() => this.GetAllLastManifestVersionIDs(securityToken, storeId));
         }
         
         public System.Tuple<WsrvResponse, System.Collections.Generic.List<EFileManifest>> GetLatestManifestFiles(SecurityToken securityToken, long storeId, int manifestVesionId) {
@@ -586,7 +584,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<System.Tuple<WsrvResponse, System.Collections.Generic.List<EFileManifest>>> GetLatestManifestFilesAsync(SecurityToken securityToken, long storeId, int manifestVesionId) {
-            return base.Channel.GetLatestManifestFilesAsync(securityToken, storeId, manifestVesionId);
+            return System.Threading.Tasks.Task.Run(() => this.GetLatestManifestFiles(securityToken, storeId, manifestVesionId));
         }
         
         public System.Tuple<WsrvResponse, System.Collections.Generic.List<EScript>> GetManifestVersionScripts(SecurityToken securityToken, long storeId, int manifestVersionId) {
@@ -594,7 +592,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<System.Tuple<WsrvResponse, System.Collections.Generic.List<EScript>>> GetManifestVersionScriptsAsync(SecurityToken securityToken, long storeId, int manifestVersionId) {
-            return base.Channel.GetManifestVersionScriptsAsync(securityToken, storeId, manifestVersionId);
+            return System.Threading.Tasks.Task.Run(() => this.GetManifestVersionScripts(securityToken, storeId, manifestVersionId));
         }
         
         public System.Tuple<WsrvResponse, System.Collections.Generic.List<EScript>> GetScriptsToApply(SecurityToken securityToken, long storeId, int lastScriptId) {
@@ -602,7 +600,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<System.Tuple<WsrvResponse, System.Collections.Generic.List<EScript>>> GetScriptsToApplyAsync(SecurityToken securityToken, long storeId, int lastScriptId) {
-            return base.Channel.GetScriptsToApplyAsync(securityToken, storeId, lastScriptId);
+            return System.Threading.Tasks.Task.Run(() => this.GetScriptsToApply(securityToken, storeId, lastScriptId));
         }
         
         public WsrvResponse SendManifestVersionResult(SecurityToken securityToken, long storeId, int manifestVersionId, System.DateTime attempDate, bool isSuccess, string result) {
@@ -610,7 +608,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<WsrvResponse> SendManifestVersionResultAsync(SecurityToken securityToken, long storeId, int manifestVersionId, System.DateTime attempDate, bool isSuccess, string result) {
-            return base.Channel.SendManifestVersionResultAsync(securityToken, storeId, manifestVersionId, attempDate, isSuccess, result);
+            return System.Threading.Tasks.Task.Run(() => this.SendManifestVersionResult(securityToken, storeId, manifestVersionId, attempDate, isSuccess, result));
         }
         
         public WsrvResponse SendScriptResult(SecurityToken securityToken, long storeId, int scriptId, System.DateTime attempDate, bool isSuccess, string result) {
@@ -618,7 +616,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<WsrvResponse> SendScriptResultAsync(SecurityToken securityToken, long storeId, int scriptId, System.DateTime attempDate, bool isSuccess, string result) {
-            return base.Channel.SendScriptResultAsync(securityToken, storeId, scriptId, attempDate, isSuccess, result);
+            return System.Threading.Tasks.Task.Run(() => this.SendScriptResult(securityToken, storeId, scriptId, attempDate, isSuccess, result));
         }
         
         public WsrvResponse SendManifestVersionResultI(SecurityToken securityToken, string macAddress, string machineName, long storeId, int manifestVersionId, System.DateTime attempDate, bool isSuccess, string result) {
@@ -626,7 +624,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<WsrvResponse> SendManifestVersionResultIAsync(SecurityToken securityToken, string macAddress, string machineName, long storeId, int manifestVersionId, System.DateTime attempDate, bool isSuccess, string result) {
-            return base.Channel.SendManifestVersionResultIAsync(securityToken, macAddress, machineName, storeId, manifestVersionId, attempDate, isSuccess, result);
+            return System.Threading.Tasks.Task.Run(() => this.SendManifestVersionResultI(securityToken, macAddress, machineName, storeId, manifestVersionId, attempDate, isSuccess, result));
         }
         
         public System.Tuple<WsrvResponse, bool> ScriptsRunOk(SecurityToken securityToken, long storeId, int manifestVersionId) {
@@ -634,7 +632,7 @@ namespace SoltaNex.MelteRex_Patcher_Service {
         }
         
         public System.Threading.Tasks.Task<System.Tuple<WsrvResponse, bool>> ScriptsRunOkAsync(SecurityToken securityToken, long storeId, int manifestVersionId) {
-            return base.Channel.ScriptsRunOkAsync(securityToken, storeId, manifestVersionId);
+            return System.Threading.Tasks.Task.Run(() => this.ScriptsRunOk(securityToken, storeId, manifestVersionId));
         }
     }
 }

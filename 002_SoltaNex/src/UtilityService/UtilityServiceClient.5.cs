@@ -1,8 +1,6 @@
 namespace SoltaNex.UtilityService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class UtilityServiceClient : System.ServiceModel.ClientBase<SoltaNex.UtilityService.IUtilityService>, SoltaNex.UtilityService.IUtilityService {
         
         public void GetMasterProductAsync(long intMasterProductID, object userState) {
@@ -19,7 +17,7 @@ namespace SoltaNex.UtilityService {
                         intMasterProductID}, this.onEndGetMasterProductDelegate, this.onGetMasterProductCompletedDelegate, userState);
         }
         
-        public string GetGlobalUsers(out System.Collections.Generic.List<SoltaNex.GlobalUser> lstGlobal) {
+        public string GetGlobalUsers(out System.Collections.Generic.List<SoltaNex.UtilityService.GlobalUser> lstGlobal) {
             return base.Channel.GetGlobalUsers(out lstGlobal);
         }
         
@@ -29,7 +27,7 @@ namespace SoltaNex.UtilityService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public string EndGetGlobalUsers(out System.Collections.Generic.List<SoltaNex.GlobalUser> lstGlobal, System.IAsyncResult result) {
+        public string EndGetGlobalUsers(out System.Collections.Generic.List<SoltaNex.UtilityService.GlobalUser> lstGlobal, System.IAsyncResult result) {
             return base.Channel.EndGetGlobalUsers(out lstGlobal, result);
         }
         
@@ -38,7 +36,7 @@ namespace SoltaNex.UtilityService {
         }
         
         private object[] OnEndGetGlobalUsers(System.IAsyncResult result) {
-            System.Collections.Generic.List<SoltaNex.GlobalUser> lstGlobal = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.GlobalUser>>();
+            System.Collections.Generic.List<SoltaNex.UtilityService.GlobalUser> lstGlobal = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.UtilityService.GlobalUser>>();
             string retVal = this.EndGetGlobalUsers(out lstGlobal, result);
             return new object[] {
                     lstGlobal,
@@ -69,7 +67,7 @@ namespace SoltaNex.UtilityService {
             this.InvokeAsync(this.onBeginGetGlobalUsersDelegate, null, this.onEndGetGlobalUsersDelegate, this.onGetGlobalUsersCompletedDelegate, userState);
         }
         
-        public string GetScriptHistory(out System.Collections.Generic.List<SoltaNex.Store_Script_History> lstScriptHistory, int from, int to, string strSearch, string strOrderBy) {
+        public string GetScriptHistory(out System.Collections.Generic.List<SoltaNex.UtilityService.Store_Script_History> lstScriptHistory, int from, int to, string strSearch, string strOrderBy) {
             return base.Channel.GetScriptHistory(out lstScriptHistory, from, to, strSearch, strOrderBy);
         }
         
@@ -79,7 +77,7 @@ namespace SoltaNex.UtilityService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public string EndGetScriptHistory(out System.Collections.Generic.List<SoltaNex.Store_Script_History> lstScriptHistory, System.IAsyncResult result) {
+        public string EndGetScriptHistory(out System.Collections.Generic.List<SoltaNex.UtilityService.Store_Script_History> lstScriptHistory, System.IAsyncResult result) {
             return base.Channel.EndGetScriptHistory(out lstScriptHistory, result);
         }
         
@@ -92,7 +90,7 @@ namespace SoltaNex.UtilityService {
         }
         
         private object[] OnEndGetScriptHistory(System.IAsyncResult result) {
-            System.Collections.Generic.List<SoltaNex.Store_Script_History> lstScriptHistory = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.Store_Script_History>>();
+            System.Collections.Generic.List<SoltaNex.UtilityService.Store_Script_History> lstScriptHistory = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.UtilityService.Store_Script_History>>();
             string retVal = this.EndGetScriptHistory(out lstScriptHistory, result);
             return new object[] {
                     lstScriptHistory,
@@ -127,12 +125,12 @@ namespace SoltaNex.UtilityService {
                         strOrderBy}, this.onEndGetScriptHistoryDelegate, this.onGetScriptHistoryCompletedDelegate, userState);
         }
         
-        public string InsertScriptHistory(System.Collections.Generic.List<SoltaNex.Store_Script_History> lstScriptHistory) {
+        public string InsertScriptHistory(System.Collections.Generic.List<SoltaNex.UtilityService.Store_Script_History> lstScriptHistory) {
             return base.Channel.InsertScriptHistory(lstScriptHistory);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginInsertScriptHistory(System.Collections.Generic.List<SoltaNex.Store_Script_History> lstScriptHistory, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginInsertScriptHistory(System.Collections.Generic.List<SoltaNex.UtilityService.Store_Script_History> lstScriptHistory, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginInsertScriptHistory(lstScriptHistory, callback, asyncState);
         }
         
@@ -142,7 +140,7 @@ namespace SoltaNex.UtilityService {
         }
         
         private System.IAsyncResult OnBeginInsertScriptHistory(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            System.Collections.Generic.List<SoltaNex.Store_Script_History> lstScriptHistory = ((System.Collections.Generic.List<SoltaNex.Store_Script_History>)(inValues[0]));
+            System.Collections.Generic.List<SoltaNex.UtilityService.Store_Script_History> lstScriptHistory = ((System.Collections.Generic.List<SoltaNex.UtilityService.Store_Script_History>)(inValues[0]));
             return this.BeginInsertScriptHistory(lstScriptHistory, callback, asyncState);
         }
         
@@ -159,11 +157,11 @@ namespace SoltaNex.UtilityService {
             }
         }
         
-        public void InsertScriptHistoryAsync(System.Collections.Generic.List<SoltaNex.Store_Script_History> lstScriptHistory) {
+        public void InsertScriptHistoryAsync(System.Collections.Generic.List<SoltaNex.UtilityService.Store_Script_History> lstScriptHistory) {
             this.InsertScriptHistoryAsync(lstScriptHistory, null);
         }
         
-        public void InsertScriptHistoryAsync(System.Collections.Generic.List<SoltaNex.Store_Script_History> lstScriptHistory, object userState) {
+        public void InsertScriptHistoryAsync(System.Collections.Generic.List<SoltaNex.UtilityService.Store_Script_History> lstScriptHistory, object userState) {
             if ((this.onBeginInsertScriptHistoryDelegate == null)) {
                 this.onBeginInsertScriptHistoryDelegate = new BeginOperationDelegate(this.OnBeginInsertScriptHistory);
             }
@@ -177,7 +175,7 @@ namespace SoltaNex.UtilityService {
                         lstScriptHistory}, this.onEndInsertScriptHistoryDelegate, this.onInsertScriptHistoryCompletedDelegate, userState);
         }
         
-        public string GetCCWSourceFiles(out System.Collections.Generic.List<SoltaNex.CCWSourceFile> lstSourceFile, out int totalrecords, out int totalPages, int intPageRequested, string strSearch, string strOrderBy) {
+        public string GetCCWSourceFiles(out System.Collections.Generic.List<SoltaNex.UtilityService.CCWSourceFile> lstSourceFile, out int totalrecords, out int totalPages, int intPageRequested, string strSearch, string strOrderBy) {
             return base.Channel.GetCCWSourceFiles(out lstSourceFile, out totalrecords, out totalPages, intPageRequested, strSearch, strOrderBy);
         }
         
@@ -187,7 +185,7 @@ namespace SoltaNex.UtilityService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public string EndGetCCWSourceFiles(out System.Collections.Generic.List<SoltaNex.CCWSourceFile> lstSourceFile, out int totalrecords, out int totalPages, System.IAsyncResult result) {
+        public string EndGetCCWSourceFiles(out System.Collections.Generic.List<SoltaNex.UtilityService.CCWSourceFile> lstSourceFile, out int totalrecords, out int totalPages, System.IAsyncResult result) {
             return base.Channel.EndGetCCWSourceFiles(out lstSourceFile, out totalrecords, out totalPages, result);
         }
         
@@ -199,7 +197,7 @@ namespace SoltaNex.UtilityService {
         }
         
         private object[] OnEndGetCCWSourceFiles(System.IAsyncResult result) {
-            System.Collections.Generic.List<SoltaNex.CCWSourceFile> lstSourceFile = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.CCWSourceFile>>();
+            System.Collections.Generic.List<SoltaNex.UtilityService.CCWSourceFile> lstSourceFile = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.UtilityService.CCWSourceFile>>();
             int totalrecords = this.GetDefaultValueForInitialization<int>();
             int totalPages = this.GetDefaultValueForInitialization<int>();
             string retVal = this.EndGetCCWSourceFiles(out lstSourceFile, out totalrecords, out totalPages, result);
@@ -237,7 +235,7 @@ namespace SoltaNex.UtilityService {
                         strOrderBy}, this.onEndGetCCWSourceFilesDelegate, this.onGetCCWSourceFilesCompletedDelegate, userState);
         }
         
-        public string GetSourceFileTypes(out System.Collections.Generic.List<SoltaNex.CCWSourceFileType> lstSourceFiletype) {
+        public string GetSourceFileTypes(out System.Collections.Generic.List<SoltaNex.UtilityService.CCWSourceFileType> lstSourceFiletype) {
             return base.Channel.GetSourceFileTypes(out lstSourceFiletype);
         }
         
@@ -247,7 +245,7 @@ namespace SoltaNex.UtilityService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public string EndGetSourceFileTypes(out System.Collections.Generic.List<SoltaNex.CCWSourceFileType> lstSourceFiletype, System.IAsyncResult result) {
+        public string EndGetSourceFileTypes(out System.Collections.Generic.List<SoltaNex.UtilityService.CCWSourceFileType> lstSourceFiletype, System.IAsyncResult result) {
             return base.Channel.EndGetSourceFileTypes(out lstSourceFiletype, result);
         }
         
@@ -256,7 +254,7 @@ namespace SoltaNex.UtilityService {
         }
         
         private object[] OnEndGetSourceFileTypes(System.IAsyncResult result) {
-            System.Collections.Generic.List<SoltaNex.CCWSourceFileType> lstSourceFiletype = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.CCWSourceFileType>>();
+            System.Collections.Generic.List<SoltaNex.UtilityService.CCWSourceFileType> lstSourceFiletype = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.UtilityService.CCWSourceFileType>>();
             string retVal = this.EndGetSourceFileTypes(out lstSourceFiletype, result);
             return new object[] {
                     lstSourceFiletype,
@@ -287,7 +285,7 @@ namespace SoltaNex.UtilityService {
             this.InvokeAsync(this.onBeginGetSourceFileTypesDelegate, null, this.onEndGetSourceFileTypesDelegate, this.onGetSourceFileTypesCompletedDelegate, userState);
         }
         
-        public string GetPendingHQProducts(out System.Collections.Generic.List<SoltaNex.PendingHQProduct> lstPending, out int totalrecords, out int totalPages, int intPageRequested, string strSearch, string strOrderBy) {
+        public string GetPendingHQProducts(out System.Collections.Generic.List<SoltaNex.UtilityService.PendingHQProduct> lstPending, out int totalrecords, out int totalPages, int intPageRequested, string strSearch, string strOrderBy) {
             return base.Channel.GetPendingHQProducts(out lstPending, out totalrecords, out totalPages, intPageRequested, strSearch, strOrderBy);
         }
         
@@ -297,7 +295,7 @@ namespace SoltaNex.UtilityService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public string EndGetPendingHQProducts(out System.Collections.Generic.List<SoltaNex.PendingHQProduct> lstPending, out int totalrecords, out int totalPages, System.IAsyncResult result) {
+        public string EndGetPendingHQProducts(out System.Collections.Generic.List<SoltaNex.UtilityService.PendingHQProduct> lstPending, out int totalrecords, out int totalPages, System.IAsyncResult result) {
             return base.Channel.EndGetPendingHQProducts(out lstPending, out totalrecords, out totalPages, result);
         }
         
@@ -309,7 +307,7 @@ namespace SoltaNex.UtilityService {
         }
         
         private object[] OnEndGetPendingHQProducts(System.IAsyncResult result) {
-            System.Collections.Generic.List<SoltaNex.PendingHQProduct> lstPending = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.PendingHQProduct>>();
+            System.Collections.Generic.List<SoltaNex.UtilityService.PendingHQProduct> lstPending = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.UtilityService.PendingHQProduct>>();
             int totalrecords = this.GetDefaultValueForInitialization<int>();
             int totalPages = this.GetDefaultValueForInitialization<int>();
             string retVal = this.EndGetPendingHQProducts(out lstPending, out totalrecords, out totalPages, result);
@@ -347,12 +345,12 @@ namespace SoltaNex.UtilityService {
                         strOrderBy}, this.onEndGetPendingHQProductsDelegate, this.onGetPendingHQProductsCompletedDelegate, userState);
         }
         
-        public string ProcessPendingHQProduct(string Model_Code, SoltaNex.MasterHQPRoduct masterProduct, bool blAddtoIgnoreList, long intProcessUserID) {
+        public string ProcessPendingHQProduct(string Model_Code, SoltaNex.UtilityService.MasterHQPRoduct masterProduct, bool blAddtoIgnoreList, long intProcessUserID) {
             return base.Channel.ProcessPendingHQProduct(Model_Code, masterProduct, blAddtoIgnoreList, intProcessUserID);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginProcessPendingHQProduct(string Model_Code, SoltaNex.MasterHQPRoduct masterProduct, bool blAddtoIgnoreList, long intProcessUserID, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginProcessPendingHQProduct(string Model_Code, SoltaNex.UtilityService.MasterHQPRoduct masterProduct, bool blAddtoIgnoreList, long intProcessUserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginProcessPendingHQProduct(Model_Code, masterProduct, blAddtoIgnoreList, intProcessUserID, callback, asyncState);
         }
         
@@ -363,7 +361,7 @@ namespace SoltaNex.UtilityService {
         
         private System.IAsyncResult OnBeginProcessPendingHQProduct(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string Model_Code = ((string)(inValues[0]));
-            SoltaNex.MasterHQPRoduct masterProduct = ((SoltaNex.MasterHQPRoduct)(inValues[1]));
+            SoltaNex.UtilityService.MasterHQPRoduct masterProduct = ((SoltaNex.UtilityService.MasterHQPRoduct)(inValues[1]));
             bool blAddtoIgnoreList = ((bool)(inValues[2]));
             long intProcessUserID = ((long)(inValues[3]));
             return this.BeginProcessPendingHQProduct(Model_Code, masterProduct, blAddtoIgnoreList, intProcessUserID, callback, asyncState);
@@ -382,11 +380,11 @@ namespace SoltaNex.UtilityService {
             }
         }
         
-        public void ProcessPendingHQProductAsync(string Model_Code, SoltaNex.MasterHQPRoduct masterProduct, bool blAddtoIgnoreList, long intProcessUserID) {
+        public void ProcessPendingHQProductAsync(string Model_Code, SoltaNex.UtilityService.MasterHQPRoduct masterProduct, bool blAddtoIgnoreList, long intProcessUserID) {
             this.ProcessPendingHQProductAsync(Model_Code, masterProduct, blAddtoIgnoreList, intProcessUserID, null);
         }
         
-        public void ProcessPendingHQProductAsync(string Model_Code, SoltaNex.MasterHQPRoduct masterProduct, bool blAddtoIgnoreList, long intProcessUserID, object userState) {
+        public void ProcessPendingHQProductAsync(string Model_Code, SoltaNex.UtilityService.MasterHQPRoduct masterProduct, bool blAddtoIgnoreList, long intProcessUserID, object userState) {
             if ((this.onBeginProcessPendingHQProductDelegate == null)) {
                 this.onBeginProcessPendingHQProductDelegate = new BeginOperationDelegate(this.OnBeginProcessPendingHQProduct);
             }
@@ -403,7 +401,7 @@ namespace SoltaNex.UtilityService {
                         intProcessUserID}, this.onEndProcessPendingHQProductDelegate, this.onProcessPendingHQProductCompletedDelegate, userState);
         }
         
-        public string GetMasterHQProducts(out System.Collections.Generic.List<SoltaNex.MasterHQPRoduct> lstMaster, out int totalrecords, out int totalPages, int intPageRequested, string strSearch, string strOrderBy) {
+        public string GetMasterHQProducts(out System.Collections.Generic.List<SoltaNex.UtilityService.MasterHQPRoduct> lstMaster, out int totalrecords, out int totalPages, int intPageRequested, string strSearch, string strOrderBy) {
             return base.Channel.GetMasterHQProducts(out lstMaster, out totalrecords, out totalPages, intPageRequested, strSearch, strOrderBy);
         }
         
@@ -413,7 +411,7 @@ namespace SoltaNex.UtilityService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public string EndGetMasterHQProducts(out System.Collections.Generic.List<SoltaNex.MasterHQPRoduct> lstMaster, out int totalrecords, out int totalPages, System.IAsyncResult result) {
+        public string EndGetMasterHQProducts(out System.Collections.Generic.List<SoltaNex.UtilityService.MasterHQPRoduct> lstMaster, out int totalrecords, out int totalPages, System.IAsyncResult result) {
             return base.Channel.EndGetMasterHQProducts(out lstMaster, out totalrecords, out totalPages, result);
         }
         
@@ -425,7 +423,7 @@ namespace SoltaNex.UtilityService {
         }
         
         private object[] OnEndGetMasterHQProducts(System.IAsyncResult result) {
-            System.Collections.Generic.List<SoltaNex.MasterHQPRoduct> lstMaster = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.MasterHQPRoduct>>();
+            System.Collections.Generic.List<SoltaNex.UtilityService.MasterHQPRoduct> lstMaster = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.UtilityService.MasterHQPRoduct>>();
             int totalrecords = this.GetDefaultValueForInitialization<int>();
             int totalPages = this.GetDefaultValueForInitialization<int>();
             string retVal = this.EndGetMasterHQProducts(out lstMaster, out totalrecords, out totalPages, result);
@@ -463,12 +461,12 @@ namespace SoltaNex.UtilityService {
                         strOrderBy}, this.onEndGetMasterHQProductsDelegate, this.onGetMasterHQProductsCompletedDelegate, userState);
         }
         
-        public string UpdateHQProduct(SoltaNex.MasterHQPRoduct masterProduct, long intProcessUserID) {
+        public string UpdateHQProduct(SoltaNex.UtilityService.MasterHQPRoduct masterProduct, long intProcessUserID) {
             return base.Channel.UpdateHQProduct(masterProduct, intProcessUserID);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginUpdateHQProduct(SoltaNex.MasterHQPRoduct masterProduct, long intProcessUserID, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginUpdateHQProduct(SoltaNex.UtilityService.MasterHQPRoduct masterProduct, long intProcessUserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateHQProduct(masterProduct, intProcessUserID, callback, asyncState);
         }
         
@@ -478,7 +476,7 @@ namespace SoltaNex.UtilityService {
         }
         
         private System.IAsyncResult OnBeginUpdateHQProduct(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            SoltaNex.MasterHQPRoduct masterProduct = ((SoltaNex.MasterHQPRoduct)(inValues[0]));
+            SoltaNex.UtilityService.MasterHQPRoduct masterProduct = ((SoltaNex.UtilityService.MasterHQPRoduct)(inValues[0]));
             long intProcessUserID = ((long)(inValues[1]));
             return this.BeginUpdateHQProduct(masterProduct, intProcessUserID, callback, asyncState);
         }
@@ -496,11 +494,11 @@ namespace SoltaNex.UtilityService {
             }
         }
         
-        public void UpdateHQProductAsync(SoltaNex.MasterHQPRoduct masterProduct, long intProcessUserID) {
+        public void UpdateHQProductAsync(SoltaNex.UtilityService.MasterHQPRoduct masterProduct, long intProcessUserID) {
             this.UpdateHQProductAsync(masterProduct, intProcessUserID, null);
         }
         
-        public void UpdateHQProductAsync(SoltaNex.MasterHQPRoduct masterProduct, long intProcessUserID, object userState) {
+        public void UpdateHQProductAsync(SoltaNex.UtilityService.MasterHQPRoduct masterProduct, long intProcessUserID, object userState) {
             if ((this.onBeginUpdateHQProductDelegate == null)) {
                 this.onBeginUpdateHQProductDelegate = new BeginOperationDelegate(this.OnBeginUpdateHQProduct);
             }
@@ -515,7 +513,7 @@ namespace SoltaNex.UtilityService {
                         intProcessUserID}, this.onEndUpdateHQProductDelegate, this.onUpdateHQProductCompletedDelegate, userState);
         }
         
-        public string GetHQRanking(out System.Collections.Generic.List<SoltaNex.HQ_Ranking> lstHQRanking) {
+        public string GetHQRanking(out System.Collections.Generic.List<SoltaNex.UtilityService.HQ_Ranking> lstHQRanking) {
             return base.Channel.GetHQRanking(out lstHQRanking);
         }
         
@@ -525,7 +523,7 @@ namespace SoltaNex.UtilityService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public string EndGetHQRanking(out System.Collections.Generic.List<SoltaNex.HQ_Ranking> lstHQRanking, System.IAsyncResult result) {
+        public string EndGetHQRanking(out System.Collections.Generic.List<SoltaNex.UtilityService.HQ_Ranking> lstHQRanking, System.IAsyncResult result) {
             return base.Channel.EndGetHQRanking(out lstHQRanking, result);
         }
         
@@ -534,7 +532,7 @@ namespace SoltaNex.UtilityService {
         }
         
         private object[] OnEndGetHQRanking(System.IAsyncResult result) {
-            System.Collections.Generic.List<SoltaNex.HQ_Ranking> lstHQRanking = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.HQ_Ranking>>();
+            System.Collections.Generic.List<SoltaNex.UtilityService.HQ_Ranking> lstHQRanking = this.GetDefaultValueForInitialization<System.Collections.Generic.List<SoltaNex.UtilityService.HQ_Ranking>>();
             string retVal = this.EndGetHQRanking(out lstHQRanking, result);
             return new object[] {
                     lstHQRanking,

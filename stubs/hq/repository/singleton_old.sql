@@ -1,0 +1,1 @@
+INSERT INTO System_Default (Default_Name, Default_Value) VALUES ('OldSingleton', 'should not run');
