@@ -191,27 +191,7 @@ namespace SoltaNex
                 Utility.Loggit("Unable to process update " + update.UpdateInformationID + ": " + ex);
             }
 
-            UtilityServiceClient _UtilityServiceClient = null;
-            try
-            {
-                _UtilityServiceClient = new UtilityServiceClient(new BasicHttpBinding(), new EndpointAddress(Program.strServicePath));
-                string strResult = _UtilityServiceClient.LogUpdateResult(update, isSuccess, DateTime.Now, strMessage, Convert.ToInt64(Program.strStoreID));
-                if (strResult != "0")
-                {
-                    Utility.Loggit("Unable to log update result on server: " + strResult);
-                }
-            }
-            catch (Exception ex)
-            {
-                Utility.Loggit("Unable to log update result on server: " + ex);
-            }
-            finally
-            {
-                if (_UtilityServiceClient != null && _UtilityServiceClient.State != CommunicationState.Closed)
-                {
-                    _UtilityServiceClient.Abort();
-                }
-            }
+            SendToHQ("log update result on server", client => client.LogUpdateResult(update, isSuccess, DateTime.Now, strMessage, Convert.ToInt64(Program.strStoreID)));
             return isSuccess;
         }
 
@@ -404,7 +384,6 @@ namespace SoltaNex
 
         public static void GetSystemSpecs()
         {
-            UtilityServiceClient _UtilityServiceClient = null;
             try
             {
                 MachineInformation info = new MachineInformation();
@@ -420,24 +399,11 @@ namespace SoltaNex
                 eventInfo.Store_ID = Convert.ToInt64(Program.strStoreID);
                 eventInfo.Event_Date = DateTime.Now;
                 eventInfo.Event_Info = sw.ToString();
-
-                _UtilityServiceClient = new UtilityServiceClient(new BasicHttpBinding(), new EndpointAddress(Program.strServicePath));
-                string strResult = _UtilityServiceClient.SendEventInfo(eventInfo);
-                if (strResult != "0")
-                {
-                    Utility.Loggit("Unable to send system specs: " + strResult);
-                }
+                SendToHQ("send system specs", client => client.SendEventInfo(eventInfo));
             }
             catch (Exception ex)
             {
-                Utility.Loggit("Unable to send system specs: " + ex);
-            }
-            finally
-            {
-                if (_UtilityServiceClient != null && _UtilityServiceClient.State != CommunicationState.Closed)
-                {
-                    _UtilityServiceClient.Abort();
-                }
+                Utility.Loggit("Unable to gather system specs: " + ex);
             }
         }
 
@@ -491,6 +457,31 @@ namespace SoltaNex
         #endregion
 
         #region Helpers
+
+        private static void SendToHQ(string strWhat, Func<UtilityServiceClient, string> send)
+        {
+            UtilityServiceClient _UtilityServiceClient = null;
+            try
+            {
+                _UtilityServiceClient = new UtilityServiceClient(new BasicHttpBinding(), new EndpointAddress(Program.strServicePath));
+                string strResult = send(_UtilityServiceClient);
+                if (strResult != "0")
+                {
+                    Utility.Loggit("Unable to " + strWhat + ": " + strResult);
+                }
+            }
+            catch (Exception ex)
+            {
+                Utility.Loggit("Unable to " + strWhat + ": " + ex);
+            }
+            finally
+            {
+                if (_UtilityServiceClient != null && _UtilityServiceClient.State != CommunicationState.Closed)
+                {
+                    _UtilityServiceClient.Abort();
+                }
+            }
+        }
 
         private static string RepositoryUrl(string strFileName)
         {
