@@ -128,17 +128,17 @@ namespace SoltaNex
                         // output is written next to the source file.
                         using (GZipStream Compress =
                             new GZipStream(outFile,
-                            CompressionMode.Compress))
+                            CompressionMode.Compress, true))
                         {
                             // Copy the source file into 
                             // the compression stream.
                             inFile.CopyTo(Compress);
-
-                            // The newline is added to the third argument, so each entry ends on
-                            // its own line.
-                            strMessages.AppendFormat("Compressed {0} from {1} to {2} bytes.",
-                                                        fi.Name, fi.Length.ToString(), outFile.Length.ToString() + Environment.NewLine);
                         }
+
+                        // The newline is added to the third argument, so each entry ends on
+                        // its own line.
+                        strMessages.AppendFormat("Compressed {0} from {1} to {2} bytes.",
+                                                    fi.Name, fi.Length.ToString(), outFile.Length.ToString() + Environment.NewLine);
                     }
                 }
             }

@@ -25,8 +25,8 @@ namespace SoltaNex
     /// </summary>
     public static class Updator
     {
-        public const string ServicesListFile = "services.json";
-        public const string OnlineSalesInstallerFile = "OnlineSalesInstaller.msi";
+        private const string ServicesListFile = "services.json";
+        private const string OnlineSalesInstallerFile = "OnlineSalesInstaller.msi";
 
         private static List<ServiceUpdates> lstServiceUpdates = new List<ServiceUpdates>();
 
@@ -361,20 +361,8 @@ namespace SoltaNex
         {
             try
             {
-                string strLocalFile = Path.Combine(Path.GetFullPath(Program.strUpdatePath), OnlineSalesInstallerFile);
-                long remoteSize;
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(RepositoryUrl(OnlineSalesInstallerFile));
-                request.Method = "HEAD";
-                using (WebResponse response = request.GetResponse())
-                {
-                    remoteSize = response.ContentLength;
-                }
-
-                if (!File.Exists(strLocalFile) || new FileInfo(strLocalFile).Length != remoteSize)
-                {
-                    Utility.Loggit("Downloading the online sales installer package");
-                    DownloadFile(OnlineSalesInstallerFile, Program.strUpdatePath);
-                }
+                Utility.Loggit("Downloading the online sales installer package");
+                DownloadFile(OnlineSalesInstallerFile, Program.strUpdatePath);
             }
             catch (Exception ex)
             {
@@ -425,8 +413,10 @@ namespace SoltaNex
 
         private static void ReplaceServiceExecutable(string strServiceName, string strFileName)
         {
+            DownloadFile(strFileName, Program.strUpdatePath);
+            string strDownloaded = Path.Combine(Path.GetFullPath(Program.strUpdatePath), Path.GetFileName(strFileName));
             SetServiceState(strServiceName, ServiceState.Stop);
-            DownloadFile(strFileName, Program.strpath);
+            File.Copy(strDownloaded, Path.Combine(Program.strpath, Path.GetFileName(strFileName)), true);
             SetServiceState(strServiceName, ServiceState.Start);
         }
 

@@ -92,8 +92,8 @@ namespace MelteRex.Patcher.UI
 
         private void SetProgress(UpdateProgBind stat)
         {
-            lblitemprog.Text = string.Format(progTemplate, LastDetailMsg, stat.ItemMessage);
-            lblMainProg.Text = string.Format(progTemplate, LastMainMsg, stat.MainMessage);
+            lblitemprog.Text = string.Format(progTemplate, stat.ItemMessage, stat.ItemProgressPerc);
+            lblMainProg.Text = string.Format(progTemplate, stat.MainMessage, stat.MainProgressPerc);
             // ProgressBar.Value throws if the value is outside Minimum..Maximum, which defaults to
             // 0..100.
             prgIndivid.Value = stat.ItemProgressPerc;
