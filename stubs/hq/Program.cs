@@ -56,9 +56,8 @@ app.MapPost("/{service}", async (HttpContext context) =>
         using var hq = new Hq(dbFile, dataDir);
         if (contentType.Contains("multipart/related"))
         {
-            var parts = Mtom.Parse(body, contentType);
+            var parts = Mtom.Parse(body);
             XElement op = XDocument.Parse(parts.Root).Root.Elements().First(e => e.Name.LocalName == "Body").Elements().First();
-            if (string.IsNullOrEmpty(action)) action = op.Name.NamespaceName + "I" + op.Name.LocalName;
             string reply = hq.Dispatch(action, op, parts.Attachments);
             string boundary = "uuid:" + Guid.NewGuid() + "+id=1";
             context.Response.ContentType = $"multipart/related; type=\"application/xop+xml\"; start=\"<http://tempuri.org/0>\"; boundary=\"{boundary}\"; start-info=\"text/xml\"";
@@ -128,17 +127,15 @@ static class Soap
         Contract("WsrvResponse", Exc, new Dictionary<string, object> { ["AdditionalInfo"] = info, ["DebugMessage"] = null, ["ErrorCode"] = code });
 }
 
-/// <summary>Reads an MTOM request as Mono's client frames it (MIME headers in the body) or as WCF does (boundary in the HTTP header).</summary>
+/// <summary>Reads an MTOM request as Mono's client frames it: the MIME headers, boundary included, at the top of the body.</summary>
 static class Mtom
 {
     public record Message(string Root, Dictionary<string, byte[]> Attachments);
 
-    public static Message Parse(byte[] body, string contentType)
+    public static Message Parse(byte[] body)
     {
         string text = Encoding.Latin1.GetString(body);
-        // Mono writes the MIME headers, boundary included, at the top of the body.
-        var header = System.Text.RegularExpressions.Regex.Match(contentType, "boundary=\"?([^\";]+)\"?");
-        if (!header.Success) header = System.Text.RegularExpressions.Regex.Match(text, "boundary=\"?([^\";\r\n]+)\"?");
+        var header = System.Text.RegularExpressions.Regex.Match(text, "boundary=\"?([^\";\r\n]+)\"?");
         string boundary = header.Groups[1].Value;
         var attachments = new Dictionary<string, byte[]>();
         string root = null;

@@ -70,13 +70,13 @@ class Hq : IDisposable
                     List(Tem + "listMasterMake", Mx, "Master_Make", Query(Select("SELECT Description, Master_Make_ID FROM Master_Make", Arg("search"), "Master_Make_ID", null, null))));
             case "GetMasterRecordCount":
                 {
-                    var count = Query(Select("SELECT count(*) AS n FROM Master_Product", HqFilter(Bool("isHQProduct"), Arg("strSearch")), null, null, null)).First()["n"];
+                    var count = Query(Select("SELECT count(*) AS n FROM Master_Product", Arg("strSearch"), null, null, null)).First()["n"];
                     return Envelope(name, Value(Tem + "GetMasterRecordCountResult", "0"), Value(Tem + "intCount", count));
                 }
             case "GetMasterProducts":
                 {
                     var rows = Query(Select("SELECT Category, Description, Division, Make_Description, Master_Make_ID, Master_Product_ID, Master_Supplier_ID, Model_Code FROM Master_Product",
-                        HqFilter(Bool("isHQProduct"), Arg("search")), Arg("orderBy"), Arg("from"), Arg("to")));
+                        Arg("search"), Arg("orderBy"), Arg("from"), Arg("to")));
                     return Envelope(name, Value(Tem + "GetMasterProductsResult", "0"), List(Tem + "listMaster", Mx, "Master_Product", rows));
                 }
             case "SendEventInfo":
@@ -90,11 +90,8 @@ class Hq : IDisposable
             // ReplicationService
             case "UploadRepFile":
                 {
-                    XElement stream = Element(op, "stream");
-                    XElement include = stream?.Elements().FirstOrDefault(e => e.Name.LocalName == "Include");
-                    byte[] data = include != null
-                        ? attachments[Uri.UnescapeDataString(include.Attribute("href").Value.Replace("cid:", ""))]
-                        : Convert.FromBase64String(stream?.Value ?? "");
+                    XElement include = Element(Element(op, "stream"), "Include");
+                    byte[] data = attachments[Uri.UnescapeDataString(include.Attribute("href").Value.Replace("cid:", ""))];
                     using var reader = new StreamReader(new GZipStream(new MemoryStream(data), CompressionMode.Decompress));
                     string firstLine = reader.ReadLine();
                     long id = Convert.ToInt64(Query("INSERT INTO RepFile (Received, Size, FirstLine) VALUES (datetime('now'), @n, @l) RETURNING RepFile_ID", ("@n", data.Length), ("@l", firstLine)).First()["RepFile_ID"]);
@@ -171,12 +168,6 @@ class Hq : IDisposable
     }
 
     static XElement Element(XElement parent, string localName) => parent?.Elements().FirstOrDefault(e => e.Name.LocalName == localName);
-
-    static string HqFilter(bool? isHQProduct, string search)
-    {
-        string hq = isHQProduct == null ? null : "IsHQProduct=" + (isHQProduct.Value ? 1 : 0);
-        return string.Join(" AND ", new[] { search, hq }.Where(s => !string.IsNullOrWhiteSpace(s)).Select(s => "(" + s + ")"));
-    }
 
     /// <summary>Applies the client's search and order fragments, and from as offset and to as count.</summary>
     static string Select(string select, string search, string orderBy, string from, string to)

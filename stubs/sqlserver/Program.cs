@@ -74,7 +74,6 @@ class TdsSession
                     case 0x10: Send(LoginReply(data)); break;
                     case 0x01: Send(Execute(SqlText(data, SkipHeaders(data)), null, false)); break;
                     case 0x03: Send(Rpc(data)); break;
-                    case 0x06: Send(Done(0xFD, 0x20, 0, 0)); break;
                     default: Send(Error($"TDS message type {type} is not supported", 0xFD)); break;
                 }
             }
@@ -185,11 +184,10 @@ class TdsSession
     byte[] Rpc(byte[] data)
     {
         var r = new TdsReader(data, SkipHeaders(data));
-        ushort nameLength = r.UShort();
-        string proc = nameLength == 0xFFFF ? (r.UShort() == 10 ? "sp_executesql" : "?") : r.Chars(nameLength);
+        // SqlClient calls sp_executesql by id: 0xFFFF, procedure id 10, then the option flags.
         r.UShort();
-        if (!proc.EndsWith("sp_executesql", StringComparison.OrdinalIgnoreCase))
-            return Error($"procedure {proc} is not supported", 0xFE);
+        r.UShort();
+        r.UShort();
 
         string statement = null;
         var parameters = new Dictionary<string, object>();

@@ -5,7 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
-enum ColumnType { Int, BigInt, Bit, Float, DateTime, Xml, Binary, Text }
+enum ColumnType { BigInt, Float, DateTime, Xml, Text }
 
 record SqlColumn(string Name, ColumnType Type);
 
@@ -23,9 +23,6 @@ static class TSql
 
     // Catalog views SQL Server has and SQLite lacks, made per connection over SQLite's own schema.
     const string Catalog = @"
-CREATE TEMP VIEW INFORMATION_SCHEMA_TABLES AS SELECT 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME,
-  CASE type WHEN 'table' THEN 'BASE TABLE' ELSE 'VIEW' END AS TABLE_TYPE
-  FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite_%';
 CREATE TEMP VIEW INFORMATION_SCHEMA_COLUMNS AS SELECT 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, p.name AS COLUMN_NAME,
   p.cid + 1 AS ORDINAL_POSITION, CASE p.""notnull"" WHEN 1 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE,
   lower(CASE WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END) AS DATA_TYPE
@@ -56,10 +53,6 @@ CREATE TEMP VIEW sys_dm_db_index_physical_stats AS
         Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline | Opt).Where(b => !string.IsNullOrWhiteSpace(b));
 
     public static string FormatDate(DateTime d) => d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
-
-    public static DateTime ParseDate(object value) => value is string s
-        ? DateTime.Parse(s, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces)
-        : new DateTime(1899, 12, 30).AddDays(Convert.ToDouble(value, CultureInfo.InvariantCulture));
 
     /// <summary>Runs a T-SQL batch; yields one result per statement, as each completes.</summary>
     public static IEnumerable<SqlResult> Run(SqliteConnection conn, string batch, Dictionary<string, object> parameters)
@@ -100,16 +93,13 @@ CREATE TEMP VIEW sys_dm_db_index_physical_stats AS
     static ColumnType TypeOf(string declared, object sample)
     {
         string t = (declared ?? "").ToLowerInvariant();
-        if (t == "blob" || t == "") t = sample switch { long => "bigint", double => "float", byte[] => "varbinary", _ => "nvarchar" };
+        if (t == "") t = sample switch { long => "bigint", double => "float", _ => "nvarchar" };
         return t switch
         {
-            "int" or "smallint" or "tinyint" => ColumnType.Int,
             "bigint" or "integer" => ColumnType.BigInt,
-            "bit" => ColumnType.Bit,
-            "float" or "real" or "decimal" or "numeric" or "money" => ColumnType.Float,
-            "datetime" or "datetime2" or "date" or "smalldatetime" => ColumnType.DateTime,
+            "float" => ColumnType.Float,
+            "datetime" => ColumnType.DateTime,
             "xml" => ColumnType.Xml,
-            "varbinary" or "binary" or "image" => ColumnType.Binary,
             _ => ColumnType.Text,
         };
     }
@@ -120,11 +110,11 @@ CREATE TEMP VIEW sys_dm_db_index_physical_stats AS
         string sql = batch;
         sql = Regex.Replace(sql, @"SET\s+IDENTITY_INSERT\s+\S+\s+(ON|OFF)\s*;?", ";", Opt);
         sql = Regex.Replace(sql, @"OBJECT_ID\s*\(\s*N?'(?:\[?dbo\]?\.)?\[?([^\]']+)\]?'\s*\)", "'$1'", Opt);
-        sql = Regex.Replace(sql, @"BACKUP\s+DATABASE\s+\S+\s+TO\s+DISK\s*=\s*(N?'(?:[^']|'')*'|@\w+)(\s+WITH\s+[\w\s,=]*)?", "VACUUM INTO $1", Opt);
+        sql = Regex.Replace(sql, @"BACKUP\s+DATABASE\s+\S+\s+TO\s+DISK\s*=\s*(@\w+)(\s+WITH\s+[\w\s,=]*)?", "VACUUM INTO $1", Opt);
         sql = Regex.Replace(sql, @"ALTER\s+INDEX\s+(\S+)\s+ON\s+\S+\s+(REBUILD|REORGANIZE)[^;]*", "REINDEX $1", Opt);
         sql = Regex.Replace(sql, @"UPDATE\s+STATISTICS\s+(\S+)[^;]*", "ANALYZE $1", Opt);
 
-        // Rewrites of code outside string literals; comments are dropped.
+        // Rewrites of code outside string literals; line comments are dropped.
         var text = new StringBuilder();
         var code = new StringBuilder();
         int i = 0;
@@ -144,12 +134,6 @@ CREATE TEMP VIEW sys_dm_db_index_physical_stats AS
             {
                 while (i < sql.Length && sql[i] != '\n') i++;
             }
-            else if (sql[i] == '/' && i + 1 < sql.Length && sql[i + 1] == '*')
-            {
-                int end = sql.IndexOf("*/", i + 2, StringComparison.Ordinal);
-                i = end < 0 ? sql.Length : end + 2;
-                code.Append(' ');
-            }
             else
             {
                 code.Append(sql[i++]);
@@ -162,9 +146,9 @@ CREATE TEMP VIEW sys_dm_db_index_physical_stats AS
         {
             if (string.IsNullOrWhiteSpace(statement)) continue;
             if (Regex.IsMatch(statement, @"^\s*ALTER\s+TABLE\s+\S+\s+ADD\s+CONSTRAINT\s+\S+\s+PRIMARY\s+KEY", Opt)) continue;
-            var top = Regex.Match(statement, @"^\s*SELECT\s+(DISTINCT\s+)?TOP\s*\(?\s*(\d+)\s*\)?", Opt);
+            var top = Regex.Match(statement, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", Opt);
             statements.Add(top.Success
-                ? "SELECT " + top.Groups[1].Value + statement[top.Length..] + " LIMIT " + top.Groups[2].Value
+                ? "SELECT " + statement[top.Length..] + " LIMIT " + top.Groups[1].Value
                 : statement);
         }
         return statements;
@@ -174,14 +158,11 @@ CREATE TEMP VIEW sys_dm_db_index_physical_stats AS
     {
         code = Regex.Replace(code, @"(\[?\w+\]?)\s+(?:big)?int\s+(?:NOT\s+NULL\s+)?IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)(?:\s+NOT\s+NULL)?(?:\s+PRIMARY\s+KEY(?:\s+(?:NON)?CLUSTERED)?)?",
             "$1 INTEGER PRIMARY KEY AUTOINCREMENT", Opt);
-        code = Regex.Replace(code, @"\)\s*(TEXTIMAGE_)?ON\s+\[PRIMARY\]", ")", Opt);
-        code = Regex.Replace(code, @"\(\s*max\s*\)", "", Opt);
+        code = Regex.Replace(code, @"\)\s*ON\s+\[PRIMARY\]", ")", Opt);
         code = Regex.Replace(code, @"(\[dbo\]|\bdbo)\.", "", Opt);
-        code = Regex.Replace(code, @"\bCURRENT_TIMESTAMP\b|\bGETDATE\s*\(\s*\)", Now, Opt);
-        code = Regex.Replace(code, @"\bCAST\s*\(\s*([\w\[\]]+)\s+AS\s+xml\s*\)", "$1", Opt);
+        code = Regex.Replace(code, @"\bCURRENT_TIMESTAMP\b", Now, Opt);
         code = Regex.Replace(code, @"\bsys\.dm_db_index_physical_stats\s*\((?:[^()]|\(\s*\))*\)", "sys_dm_db_index_physical_stats", Opt);
         code = Regex.Replace(code, @"\b(sys|INFORMATION_SCHEMA)\.(\w+)", "$1_$2", Opt);
-        code = Regex.Replace(code, @"\bISNULL\s*\(", "IFNULL(", Opt);
         return code;
     }
 
