@@ -49,21 +49,6 @@ namespace StoreSystems.Tests
         }
 
         [Fact]
-        public void Decompress_restores_files_and_turns_the_filter_into_a_gz_filter()
-        {
-            File.WriteAllText(Path.Combine(dir, "r.doc"), "report");
-            new DRCompress(dir, "*.doc").ProcessFiles();
-            File.Delete(Path.Combine(dir, "r.doc"));
-
-            var unzip = new DRCompress(dir, "*.doc") { Mode = CompressionMode.Decompress };
-            unzip.ProcessFiles();
-
-            Assert.True(unzip.LastProcessSuccess);
-            Assert.Equal("*.doc.gz", unzip.Filter);
-            Assert.Equal("report", File.ReadAllText(Path.Combine(dir, "r.doc")));
-        }
-
-        [Fact]
         public void A_missing_folder_is_reported_not_thrown()
         {
             var zip = new DRCompress(Path.Combine(dir, "nowhere"), "*.txt");

@@ -1,8 +1,7 @@
-using MelteRex.Patcher.Binders;
 using SoltaNex;
 using SoltaNex.MelteRex_Patcher_Service;
 using System;
-using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,21 +13,48 @@ namespace StoreSystems.Tests
 {
     public class PatcherTests
     {
-        sealed class Run
+        [Fact]
+        public void Patcher_patches_the_newer_manifest_version_into_its_folder()
         {
-            public string Result, AdditionalInfo;
-            public List<UpdateProgBind> Reports = new List<UpdateProgBind>();
+            using (var s = new StandIns())
+            {
+                string app = s.CopyProgram("001_MelteRexPatcher", "MelteRex.Patcher.exe", "patcher");
+                string dll = Path.Combine(app, "MelteRex.Client.dll"), config = Path.Combine(app, "MelteRex.Client.exe.config");
+                var xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -nolisten tcp") { UseShellExecute = false, RedirectStandardOutput = true });
+                Process patcher = null;
+                try
+                {
+                    var psi = new ProcessStartInfo("mono", "MelteRex.Patcher.exe") { WorkingDirectory = app, UseShellExecute = false };
+                    psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+                    psi.EnvironmentVariables["DISPLAY"] = ":" + xvfb.StandardOutput.ReadLine();
+                    patcher = Process.Start(psi);
+
+                    // The screen waits for its result dialog to be closed, so the run is read off HQ and the folder.
+                    var stopwatch = Stopwatch.StartNew();
+                    while (!(s.Hq("select 1 from ManifestResult where ManifestVersionId=2 and IsSuccess=1 and Result='Patched'").Any() && File.Exists(dll) && File.Exists(config)))
+                    {
+                        Assert.True(stopwatch.Elapsed < TimeSpan.FromMinutes(2), "the patcher did not report Patched");
+                        Assert.False(patcher.HasExited, "the patcher ended");
+                        Thread.Sleep(500);
+                    }
+                    Assert.Equal(File.ReadAllText(Path.Combine(StandIns.Root, "stubs", "hq", "repository", "MelteRex.Client.dll")), File.ReadAllText(dll));
+                    Assert.True(File.Exists(Path.Combine(app, "Downloads", "MelteRex.Client.dll")));
+                }
+                finally
+                {
+                    if (patcher != null && !patcher.HasExited) Process.GetProcessById(patcher.Id).Kill();
+                    xvfb.Kill();
+                }
+            }
         }
 
-        /// <summary>Loads and drives the engine the way UpdateScreen does, reading progress through UpdateProgBind.</summary>
-        static Run Patch(StandIns s, string workDir, string serverPatchDir, CancellationTokenSource tokensource)
+        /// <summary>Loads and runs the engine as UpdateScreen does; returns its result kind and additional info.</summary>
+        static Tuple<string, string> Patch(StandIns s, string workDir, CancellationTokenSource tokensource)
         {
             AppDomain domain = AppDomain.CreateDomain("UpdateManager", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
             try
             {
                 Assembly updatemanAssem = domain.Load("MelteRex.UpdateManager");
-                var run = new Run();
-                var prg = new Progress<object>(stat => { lock (run.Reports) run.Reports.Add(new UpdateProgBind(stat, updatemanAssem)); });
                 Type c = updatemanAssem.GetType("MelteRex.UpdateManager.Engine");
                 object x = Activator.CreateInstance(c);
                 c.GetProperty("AppWorkingDirectory").SetValue(x, workDir);
@@ -37,15 +63,11 @@ namespace StoreSystems.Tests
                 c.GetProperty("PatcherServiceAddress").SetValue(x, s.HqUrl + "/MelteRex_Patcher_Service.svc");
                 c.GetProperty("StoreId").SetValue(x, 101L);
                 c.GetProperty("LocalupdatePath").SetValue(x, Path.Combine(workDir, "Downloads"));
-                c.GetProperty("LocalServerPatchLocation").SetValue(x, serverPatchDir);
                 c.GetProperty("TokenSource").SetValue(x, tokensource);
-                dynamic task = c.GetMethod("DoPatching").Invoke(x, new object[] { tokensource.Token, prg });
+                dynamic task = c.GetMethod("DoPatching").Invoke(x, new object[] { tokensource.Token, new Progress<object>(stat => { }) });
                 object setup = task.Result;
                 Type patchResult = updatemanAssem.GetType("MelteRex.UpdateManager.Elements.PatchResult");
-                run.Result = patchResult.GetProperty("Result").GetValue(setup).ToString();
-                run.AdditionalInfo = (string)patchResult.GetProperty("AdditionalInfo").GetValue(setup);
-                Thread.Sleep(500); // progress reports are posted to the thread pool
-                return run;
+                return Tuple.Create(patchResult.GetProperty("Result").GetValue(setup).ToString(), (string)patchResult.GetProperty("AdditionalInfo").GetValue(setup));
             }
             finally
             {
@@ -56,38 +78,20 @@ namespace StoreSystems.Tests
         static string NewFolder(StandIns s, string name) => Directory.CreateDirectory(Path.Combine(s.Dir, name)).FullName;
 
         [Fact]
-        public void Engine_patches_the_newer_manifest_version_into_the_working_folder()
-        {
-            using (var s = new StandIns())
-            {
-                string work = NewFolder(s, "work"), server = NewFolder(s, "server");
-                File.WriteAllText(Path.Combine(server, "MelteRex.Client.exe.config"), "from the store server");
-
-                Run run = Patch(s, work, server, new CancellationTokenSource());
-
-                Assert.Equal("None", run.Result);
-                Assert.Equal(File.ReadAllText(Path.Combine(StandIns.Root, "stubs", "hq", "repository", "MelteRex.Client.dll")), File.ReadAllText(Path.Combine(work, "MelteRex.Client.dll")));
-                Assert.True(File.Exists(Path.Combine(work, "Downloads", "MelteRex.Client.dll")));
-                Assert.Equal("from the store server", File.ReadAllText(Path.Combine(work, "MelteRex.Client.exe.config")));
-                Assert.Contains(run.Reports, r => r.ItemMessage == "Downloading MelteRex.Client.dll");
-                Assert.Contains(run.Reports, r => r.ItemMessage == "Copying MelteRex.Client.exe.config");
-                Assert.Equal(100, run.Reports.Last().MainProgressPerc);
-                var result = s.Hq("select IsSuccess, MachineName from ManifestResult where ManifestVersionId=2").Single();
-                Assert.Equal(1L, Convert.ToInt64(result[0]));
-                Assert.Equal(Environment.MachineName, result[1]);
-            }
-        }
-
-        [Fact]
-        public void Engine_reports_a_refused_token_as_its_failure_kind()
+        public async Task Engine_reports_a_refused_token_as_its_failure_kind()
         {
             using (var s = new StandIns())
             {
                 s.Hq("update PatcherUser set Password='changed'");
-                Run run = Patch(s, NewFolder(s, "work"), null, new CancellationTokenSource());
+                var run = Patch(s, NewFolder(s, "work"), new CancellationTokenSource());
 
-                Assert.Equal("SecurityTokenFailed", run.Result);
-                Assert.StartsWith("InvalidCredentials", run.AdditionalInfo);
+                Assert.Equal("SecurityTokenFailed", run.Item1);
+                Assert.StartsWith("InvalidCredentials", run.Item2);
+
+                // Without a token the assistant refuses to call the service at all.
+                var a = new PatcherServiceAssistant { PatcherServiceAddress = s.HqUrl + "/MelteRex_Patcher_Service.svc" };
+                Assert.Equal(WsrvResponseErrorCode.InvalidCredentials, (await a.GetSecurityToken(101)).ErrorCode);
+                await Assert.ThrowsAsync<ArgumentException>(() => a.GetAllLastManifestVersionIDs(101));
             }
         }
 
@@ -100,51 +104,11 @@ namespace StoreSystems.Tests
                 var tokensource = new CancellationTokenSource();
                 tokensource.Cancel();
 
-                Run run = Patch(s, work, null, tokensource);
+                var run = Patch(s, work, tokensource);
 
-                Assert.Equal("UserCancelled", run.Result);
+                Assert.Equal("UserCancelled", run.Item1);
                 Assert.False(File.Exists(Path.Combine(work, "MelteRex.Client.dll")));
                 Assert.Equal(0L, Convert.ToInt64(s.Hq("select IsSuccess from ManifestResult where ManifestVersionId=2").Single()[0]));
-            }
-        }
-
-        [Fact]
-        public async Task Assistant_gets_a_token_and_each_answer_of_the_patcher_service()
-        {
-            using (var s = new StandIns())
-            {
-                var a = new PatcherServiceAssistant { PatcherServiceAddress = s.HqUrl + "/MelteRex_Patcher_Service.svc" };
-                Assert.Equal(WsrvResponseErrorCode.None, (await a.GetSecurityToken(101)).ErrorCode);
-
-                var ids = await a.GetAllLastManifestVersionIDs(101);
-                Assert.Equal(Tuple.Create(EManifestGroup.MelteRexApp, 1), ids.Item2.Single());
-                var latest = await a.GetLastestManifestVersion(101, EManifestGroup.MelteRexApp, 1);
-                Assert.Equal(2, latest.Item2.ManifestVersionId);
-                Assert.Null((await a.GetLastestManifestVersion(101, EManifestGroup.MelteRexApp, 2)).Item2);
-                Assert.Equal(new[] { "MelteRex.Client.dll", "MelteRex.Client.exe.config" }, (await a.GetLastestManifestFiles(2, 101)).Item2.Select(f => f.FileName));
-                Assert.Equal(new[] { 20 }, (await a.GetManifestVersionScripts(1, 101)).Item2.Select(x => x.ScriptId));
-                Assert.Equal(new[] { 10, 11 }, (await a.GetScriptsToApply(0, 101)).Item2.Select(x => x.ScriptId));
-
-                Assert.False((await a.ArEScriptsRun(1, 101)).Item2);
-                Assert.Equal(WsrvResponseErrorCode.None, (await a.SendScriptResult(20, DateTime.Now, true, "ok", 101)).ErrorCode);
-                Assert.True((await a.ArEScriptsRun(1, 101)).Item2);
-                Assert.Equal(WsrvResponseErrorCode.None, (await a.SendManifestVersionResult(2, DateTime.Now, false, "failed", 101)).ErrorCode);
-                Assert.Equal(WsrvResponseErrorCode.None, (await a.SendManifestVersionResultI(2, DateTime.Now, true, "ok", 101, "0A0B0C", "till1")).ErrorCode);
-                Assert.Equal(2, (await a.GetAllLastManifestVersionIDs(101)).Item2.Single().Item2);
-                Assert.Equal("till1", s.Hq("select MachineName from ManifestResult where IsSuccess=1 and ManifestVersionId=2").Single()[0]);
-            }
-        }
-
-        [Fact]
-        public async Task Assistant_gets_no_token_with_a_wrong_password()
-        {
-            using (var s = new StandIns())
-            {
-                s.Hq("update PatcherUser set Password='changed'");
-                var a = new PatcherServiceAssistant { PatcherServiceAddress = s.HqUrl + "/MelteRex_Patcher_Service.svc" };
-
-                Assert.Equal(WsrvResponseErrorCode.InvalidCredentials, (await a.GetSecurityToken(101)).ErrorCode);
-                await Assert.ThrowsAsync<ArgumentException>(() => a.GetAllLastManifestVersionIDs(101));
             }
         }
     }

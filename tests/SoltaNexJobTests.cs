@@ -11,9 +11,13 @@ namespace StoreSystems.Tests
     {
         public readonly StandIns StandIns = new StandIns();
         public readonly string Output;
+        public readonly string Day = DateTime.Now.ToString("yyyyMMdd");
 
         public SoltaNexRun()
         {
+            // The scale service's file is missing from the repository; its exe here must survive the run.
+            Directory.CreateDirectory(StandIns.AppPath());
+            File.WriteAllText(StandIns.AppPath("MelteRexScaleService.exe"), "scale service build 1");
             Output = StandIns.RunSoltaNex();
         }
 
@@ -58,23 +62,27 @@ namespace StoreSystems.Tests
             Assert.True(File.Exists(Path.Combine(updates, "version_2.0.2.0.zip")));
             Assert.True(File.Exists(Path.Combine(updates, "price_labels.txt")));
             Assert.True(File.Exists(S.AppPath("MelteRexSupportService.exe")));
+            Assert.False(File.Exists(Path.Combine(updates, "stock_labels.txt")));
 
             var results = S.Hq("select UpdateInformationID, IsSuccess from UpdateResult order by UpdateResult_ID").Select(r => Convert.ToInt64(r[0]) + ":" + Convert.ToInt64(r[1])).ToArray();
-            // Version first, the script that depends on it next; update 5 waits on 6, which fails.
-            Assert.Equal(new[] { "1:1", "2:1", "3:1", "6:0", "4:1" }, results);
+            // Version first, then scripts (2 after the version it depends on; 5 waits on files update 6),
+            // files, services. Files update 8 depends on script 7, which fails, so 8 is neither run nor reported.
+            Assert.Equal(new[] { "1:1", "2:1", "7:0", "3:1", "6:0", "4:1" }, results);
         }
 
         [Fact]
-        public void Singleton_checks_run_new_scripts_and_report_them()
+        public void Singleton_checks_run_new_scripts_report_them_and_update_the_listed_services()
         {
             Assert.Equal("1", Setting("LoyaltyEnabled"));
             Assert.Empty(S.Store("select 1 from System_Default where Default_Name='OldSingleton'"));
-            Assert.Equal(DateTime.Now.ToString("yyyyMMdd"), Setting("LastSingletonUpdate"));
+            Assert.Equal(run.Day, Setting("LastSingletonUpdate"));
             Assert.Equal(new long[] { 11, 20 }, S.Hq("select ScriptId from ScriptResult where IsSuccess=1 order by ScriptId").Select(r => Convert.ToInt64(r[0])));
             Assert.Single(S.Store("select 1 from sys.indexes where name='IX_Product_Brand_Master_Make_ID'"));
             Assert.Single(S.Hq("select 1 from ManifestResult where ManifestVersionId=1 and Result='Scripts applied'"));
             Assert.True(File.Exists(S.AppPath("c:", "cc", "updates", "OnlineSalesInstaller.msi")));
             Assert.Contains("<HostName>", (string)S.Hq("select Event_Info from EventInfo").Single()[0]);
+            Assert.Equal("print service build 3\n", File.ReadAllText(S.AppPath("MelteRexPrintService.exe")));
+            Assert.Equal("scale service build 1", File.ReadAllText(S.AppPath("MelteRexScaleService.exe")));
         }
 
         [Fact]
@@ -98,8 +106,8 @@ namespace StoreSystems.Tests
             var products = S.Store("select p.Master_Product_ID, b.Description, c.category from Product p join Product_Brand b on b.Product_Brand_ID=p.Product_Brand_ID join vwProductCategory c on c.Product_Category_ID=p.Product_Category_ID order by p.Master_Product_ID");
             Assert.Equal(new[] { "18448 Sonar Televisions", "18449 Drillex Power Drills", "18450 Brightline Televisions" },
                 products.Select(r => r[0] + " " + r[1] + " " + r[2]));
-            // The unapproved local Drillex brand is not taken over: a new approved one is made for the master make.
-            Assert.Equal(2, S.Store("select 1 from Product_Brand where Description='Drillex'").Count);
+            // Voltis has no master products, so only the master make load brings it in.
+            Assert.Equal("1", Convert.ToString(S.Store("select Approved from Product_Brand where Master_Make_ID=9004 and Description='Voltis'").Single()[0]));
         }
 
         [Fact]
@@ -109,7 +117,7 @@ namespace StoreSystems.Tests
             var tracked = S.Store("select FileName, ServerConfirmGotFile from Rep_Tracking_File").Single();
             Assert.IsType<DateTime>(tracked[1]);
 
-            string sql = File.ReadAllLines(S.AppPath("Replication_Files", "1_PosEntities_" + DateTime.Now.ToString("yyyyMMdd") + ".sql")).Aggregate((a, b) => a + "\n" + b);
+            string sql = File.ReadAllLines(S.AppPath("Replication_Files", "1_PosEntities_" + run.Day + ".sql")).Aggregate((a, b) => a + "\n" + b);
             Assert.StartsWith("FILE INFO: Store_ID=101,DML_FileNo=1,Database=PosEntities END FILE INFO", sql);
             Assert.Contains("Insert into `Customer` (`Customer_ID`,`Name`,`Joined`) Values (7,<@43>Ann O''Neil<@43>,<@43>2024-05-01T10:00:00<@43>);", sql);
             Assert.Contains("Update `Customer` set `Name`=<@43>Ann Smith<@43>,`Joined`=<@43>2024-05-01T10:00:00<@43> where `Customer_ID`=7;", sql);

@@ -64,14 +64,20 @@ namespace StoreSystems.Tests
             throw new TimeoutException(stub + " did not start on port " + port);
         }
 
+        /// <summary>Copies a program's output folder into the given folder, its connection string pointed at this run's store database.</summary>
+        public string CopyProgram(string project, string exe, string folder)
+        {
+            string app = Path.Combine(Dir, folder);
+            CopyFolder(Path.Combine(Root, project, "bin", Config, "net48"), app);
+            string config = Path.Combine(app, exe + ".config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("127.0.0.1,14330", "127.0.0.1," + SqlPort));
+            return app;
+        }
+
         /// <summary>Runs SoltaNex.exe from a copy of its output folder; returns what it printed.</summary>
         public string RunSoltaNex()
         {
-            string app = Path.Combine(Dir, "app");
-            CopyFolder(Path.Combine(Root, "002_SoltaNex", "bin", Config, "net48"), app);
-            string config = Path.Combine(app, "SoltaNex.exe.config");
-            File.WriteAllText(config, File.ReadAllText(config).Replace("127.0.0.1,14330", "127.0.0.1," + SqlPort));
-
+            string app = CopyProgram("002_SoltaNex", "SoltaNex.exe", "app");
             var psi = new ProcessStartInfo("mono", "SoltaNex.exe") { WorkingDirectory = app, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             var output = new StringBuilder();

@@ -7,7 +7,7 @@ CREATE TABLE VersionLog (VersionLog_ID INTEGER PRIMARY KEY, Store_ID INTEGER, Lo
 CREATE TABLE Store_Script_History (Store_Script_History_ID INTEGER PRIMARY KEY, Store_ID INTEGER, RunDate TEXT, Last_Store_ID_Got INTEGER, Script_Name TEXT);
 CREATE TABLE Master_Make (Master_Make_ID INTEGER PRIMARY KEY, Description TEXT);
 CREATE TABLE Master_Product (Master_Product_ID INTEGER PRIMARY KEY, Master_Make_ID INTEGER, Make_Description TEXT, Division TEXT, Category TEXT,
-  Model_Code TEXT, Description TEXT, Master_Supplier_ID INTEGER, IsHQProduct INTEGER NOT NULL DEFAULT 0);
+  Model_Code TEXT, Description TEXT, Master_Supplier_ID INTEGER);
 CREATE TABLE EventInfo (EventInfo_ID INTEGER PRIMARY KEY, Store_ID INTEGER, Event_Date TEXT, Event_Info TEXT);
 CREATE TABLE RepFile (RepFile_ID INTEGER PRIMARY KEY, Received TEXT, Size INTEGER, FirstLine TEXT);
 CREATE TABLE PatcherUser (Store_ID INTEGER, User_Name TEXT, Password TEXT);
@@ -30,9 +30,11 @@ INSERT INTO UpdateInformation (UpdateInformationID, Store_ID, Type, DependsOnID,
  (3, 101, 'Files', 0, 'price_labels.txt', NULL, NULL),
  (4, 101, 'Service', 0, 'MelteRexSupportService.exe', NULL, 'MelteRexSupportService'),
  (5, 101, 'Script', 6, 'never_runs.sql', NULL, NULL),
- (6, 101, 'Files', 0, 'missing_file.txt', NULL, NULL);
+ (6, 101, 'Files', 0, 'missing_file.txt', NULL, NULL),
+ (7, 101, 'Script', 0, 'broken_update.sql', NULL, NULL),
+ (8, 101, 'Files', 7, 'stock_labels.txt', NULL, NULL);
 INSERT INTO Store_Script_History (Store_ID, RunDate, Last_Store_ID_Got, Script_Name) VALUES (101, '2024-02-01T10:00:00', 1, 'base_schema.sql');
-INSERT INTO Master_Make (Master_Make_ID, Description) VALUES (9001, 'Sonar'), (9002, 'Drillex'), (9003, 'Brightline');
+INSERT INTO Master_Make (Master_Make_ID, Description) VALUES (9001, 'Sonar'), (9002, 'Drillex'), (9003, 'Brightline'), (9004, 'Voltis');
 INSERT INTO Master_Product (Master_Product_ID, Master_Make_ID, Make_Description, Division, Category, Model_Code, Description, Master_Supplier_ID) VALUES
  (18448, 9001, 'Sonar', 'Electronics', 'Televisions', 'SN-55Q', 'Sonar 55in TV', 40),
  (18449, 9002, 'Drillex', 'Tools', 'Power Drills', 'DX-18V', 'Drillex 18V drill', 41),

@@ -1,0 +1,1 @@
+INSERT INTO No_Such_Table (Note) VALUES (N'never');
