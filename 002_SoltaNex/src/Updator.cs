@@ -413,8 +413,7 @@ namespace SoltaNex
 
         private static void ReplaceServiceExecutable(string strServiceName, string strFileName)
         {
-            DownloadFile(strFileName, Program.strUpdatePath);
-            string strDownloaded = Path.Combine(Path.GetFullPath(Program.strUpdatePath), Path.GetFileName(strFileName));
+            string strDownloaded = DownloadFile(strFileName, Program.strUpdatePath);
             SetServiceState(strServiceName, ServiceState.Stop);
             File.Copy(strDownloaded, Path.Combine(Program.strpath, Path.GetFileName(strFileName)), true);
             SetServiceState(strServiceName, ServiceState.Start);
@@ -478,14 +477,17 @@ namespace SoltaNex
             return Program.onlinerepository.TrimEnd('/') + "/" + strFileName;
         }
 
-        private static void DownloadFile(string strFileName, string strFolder)
+        /// <returns>the full path of the downloaded file</returns>
+        private static string DownloadFile(string strFileName, string strFolder)
         {
             strFolder = Path.GetFullPath(strFolder);
             Directory.CreateDirectory(strFolder);
+            string strLocalFile = Path.Combine(strFolder, Path.GetFileName(strFileName));
             using (WebClient wc = new WebClient())
             {
-                wc.DownloadFile(RepositoryUrl(strFileName), Path.Combine(strFolder, Path.GetFileName(strFileName)));
+                wc.DownloadFile(RepositoryUrl(strFileName), strLocalFile);
             }
+            return strLocalFile;
         }
 
         private static void RunScriptFile(string strFileName)
