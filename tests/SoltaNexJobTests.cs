@@ -120,7 +120,7 @@ namespace StoreSystems.Tests
             string sql = File.ReadAllLines(S.AppPath("Replication_Files", "1_PosEntities_" + run.Day + ".sql")).Aggregate((a, b) => a + "\n" + b);
             Assert.StartsWith("FILE INFO: Store_ID=101,DML_FileNo=1,Database=PosEntities END FILE INFO", sql);
             Assert.Contains("Insert into `Customer` (`Customer_ID`,`Name`,`Joined`) Values (7,<@43>Ann O''Neil<@43>,<@43>2024-05-01T10:00:00<@43>);", sql);
-            Assert.Contains("Update `Customer` set `Name`=<@43>Ann Smith<@43>,`Joined`=<@43>2024-05-01T10:00:00<@43> where `Customer_ID`=7;", sql);
+            Assert.Contains("Update `Customer` set `Name`=<@43>Ann Smith<@43>,`Address`=<@43>Unit 4/12<@43>,`Login`=<@43>STORE\\\\ann<@43>,`Joined`=<@43>2024-05-01T10:00:00<@43> where `Customer_ID`=7;", sql);
             Assert.Contains("Delete from `Stock` where `Stock_ID`=12;", sql);
             Assert.DoesNotContain("System_Log", sql);
 

@@ -19,6 +19,19 @@ namespace StoreSystems.Tests
         }
 
         [Fact]
+        public void A_store_hq_does_not_know_gets_the_upgrade_error_logged_and_its_refused_file_left_pending()
+        {
+            using (var s = new StandIns("UPDATE System_Default SET Default_Value='103' WHERE Default_Name='Main_Store_ID';"))
+            {
+                string output = s.RunSoltaNex();
+                Assert.Contains("Upgrade check failed, error: Unknown store", output);
+                Assert.Contains("Unable to upload file server returned an error: Store 103 not known", output);
+                Assert.Equal(System.DBNull.Value, s.Store("select ServerConfirmGotFile from Rep_Tracking_File").Single()[0]);
+                Assert.Empty(s.Hq("select 1 from RepFile"));
+            }
+        }
+
+        [Fact]
         public void A_store_with_an_upgrade_gets_the_new_patcher_settings()
         {
             using (var s = new StandIns("UPDATE System_Default SET Default_Value='102' WHERE Default_Name='Main_Store_ID';"))

@@ -80,16 +80,17 @@ namespace SoltaNex
                 }
                 else
                 {
+                    string gzFilter;
                     if (!string.IsNullOrWhiteSpace(Filter))
                     {
-                        // Filter itself is rewritten, so "*.txt" stays "*.txt.gz" after the call.
-                        Filter = Filter + ".gz";
+                        // Filter itself is left as set, so a later call searches "*.txt.gz" again.
+                        gzFilter = Filter + ".gz";
                     }
                     else
                     {
-                        Filter = @"*.gz";
+                        gzFilter = @"*.gz";
                     }
-                    foreach (FileInfo fi in di.GetFiles(Filter, System.IO.SearchOption.AllDirectories))
+                    foreach (FileInfo fi in di.GetFiles(gzFilter, System.IO.SearchOption.AllDirectories))
                     {
                         Decompress(fi);
                     }

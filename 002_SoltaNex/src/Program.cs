@@ -1280,7 +1280,7 @@ namespace SoltaNex
 
             Tuple<string, bool> _Result = _Client.DoStoreUpgrade(DateTime.Now, Convert.ToInt64(strStoreID));
 
-            if(_Result.Item2 == false) // No Upgrade Available
+            if(_Result.Item2 == false && _Result.Item1 == string.Empty) // No Upgrade Available
             {
                 Utility.Loggit("Upgrade not required");
                 return;

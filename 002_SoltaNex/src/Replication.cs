@@ -463,6 +463,7 @@ namespace SoltaNex
                                             else
                                             {
                                                 Loggit("Unable to upload file server returned an error: " + strReply, true, true);
+                                                intGlobalErrorTick++;
                                             }
                                             Loggit("Finished sending file to server: " + strReply, true, true);
                                         }
@@ -771,7 +772,7 @@ namespace SoltaNex
         /// <returns></returns>
         private string FormatValue(string p)
         {
-            string strFixedVal = p.Replace("'", "''").Replace("/", "").Replace("/","//");
+            string strFixedVal = p.Replace("'", "''").Replace("\\", "\\\\");
             
             if (strFixedVal.Contains("-") && strFixedVal.Contains("T") && strFixedVal.Contains(":"))
             {

@@ -94,6 +94,8 @@ class Hq : IDisposable
                     byte[] data = attachments[Uri.UnescapeDataString(include.Attribute("href").Value.Replace("cid:", ""))];
                     using var reader = new StreamReader(new GZipStream(new MemoryStream(data), CompressionMode.Decompress));
                     string firstLine = reader.ReadLine();
+                    string store = firstLine.Split(',')[0].Replace("FILE INFO: Store_ID=", "");
+                    if (!Query("SELECT 1 FROM Store WHERE Store_ID=@s", ("@s", store)).Any()) return Envelope(name, Value(Tem + "UploadRepFileResult", "Store " + store + " not known"));
                     long id = Convert.ToInt64(Query("INSERT INTO RepFile (Received, Size, FirstLine) VALUES (datetime('now'), @n, @l) RETURNING RepFile_ID", ("@n", data.Length), ("@l", firstLine)).First()["RepFile_ID"]);
                     File.WriteAllBytes(Path.Combine(dataDir, "uploads", id + ".gz"), data);
                     return Envelope(name, Value(Tem + "UploadRepFileResult", "0"));

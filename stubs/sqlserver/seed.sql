@@ -28,7 +28,7 @@ INSERT INTO Script_History (RunDate, Script_Name) VALUES
 GO
 INSERT INTO DMLLogs (TableName, DateCreated, OldValues, NewValues) VALUES
  ('Customer', '2024-05-01 10:00:00', NULL, '<row Customer_ID="7" Name="Ann O''Neil" Joined="2024-05-01T10:00:00"/>'),
- ('Customer', '2024-05-01 10:05:00', '<row Customer_ID="7" Name="Ann O''Neil" Joined="2024-05-01T10:00:00"/>', '<row Customer_ID="7" Name="Ann Smith" Joined="2024-05-01T10:00:00"/>'),
+ ('Customer', '2024-05-01 10:05:00', '<row Customer_ID="7" Name="Ann O''Neil" Joined="2024-05-01T10:00:00"/>', '<row Customer_ID="7" Name="Ann Smith" Address="Unit 4/12" Login="STORE\ann" Joined="2024-05-01T10:00:00"/>'),
  ('Stock', '2024-05-01 10:10:00', '<row Stock_ID="12"/>', NULL),
  ('System_Log', '2024-05-01 10:11:00', NULL, '<row System_Log_ID="1" Message="ignored"/>');
 GO

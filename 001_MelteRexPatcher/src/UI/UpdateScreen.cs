@@ -163,9 +163,7 @@ namespace MelteRex.Patcher.UI
                    
                     case "UserCancelled":
 
-                        prgIndivid.Value = 100;
-                        prgOverall.Value = 100;
-                        MessageBox.Show("Patch checks successfull.");
+                        MessageBox.Show("Patching cancelled, the application may be left in a non working state.");
                         Close();
                         break;
 

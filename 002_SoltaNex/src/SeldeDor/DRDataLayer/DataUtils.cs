@@ -93,7 +93,7 @@ namespace SeldeDor.DRDataLayer
 
         /// <summary>
         /// Same as the three-argument overload, except that a false showinquotes leaves out the
-        /// quotes around strings and dates.
+        /// quotes around strings, dates and byte arrays.
         /// </summary>
         public static string DBSafe(object value, bool isLikeComparison, bool savetime, bool showinquotes)
         {
@@ -123,7 +123,7 @@ namespace SeldeDor.DRDataLayer
 
             if (value.GetType() == typeof(byte[]))
             {
-                return (!showinquotes ? "'" + Convert.ToBase64String((Byte[])value) + "'" : Convert.ToBase64String((Byte[])value));
+                return (!showinquotes ? Convert.ToBase64String((Byte[])value) : "'" + Convert.ToBase64String((Byte[])value) + "'");
             }
             //Anything else
             return value.ToString();
