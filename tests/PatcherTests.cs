@@ -18,7 +18,7 @@ namespace StoreSystems.Tests
         {
             using (var s = new StandIns())
             {
-                string app = s.CopyProgram("001_MelteRexPatcher", "MelteRex.Patcher.exe", "patcher");
+                string app = s.CopyProgram("MelteRex.Patcher", "MelteRex.Patcher.exe", "patcher");
                 string dll = Path.Combine(app, "MelteRex.Client.dll"), config = Path.Combine(app, "MelteRex.Client.exe.config");
                 var xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -nolisten tcp") { UseShellExecute = false, RedirectStandardOutput = true });
                 Process patcher = null;

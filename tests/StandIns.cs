@@ -36,7 +36,7 @@ namespace StoreSystems.Tests
             string seed = File.ReadAllText(Path.Combine(Root, "stubs", "sqlserver", "seed.sql")).Replace("127.0.0.1:8086", "127.0.0.1:" + HqPort);
             File.WriteAllText(Path.Combine(Dir, "seed.sql"), seed + "\nGO\n" + extraSql + "\n");
             Start("hq", HqPort, HqPort + " \"" + Path.Combine(Dir, "hq") + "\"");
-            Start("sqlserver", SqlPort, SqlPort + " \"" + Path.Combine(Dir, "pos.db") + "\" \"" + Path.Combine(Root, "002_SoltaNex", "Database", "PosEntities.sql") + "\" \"" + Path.Combine(Dir, "seed.sql") + "\"");
+            Start("sqlserver", SqlPort, SqlPort + " \"" + Path.Combine(Dir, "pos.db") + "\" \"" + Path.Combine(Root, "SoltaNex", "Database", "PosEntities.sql") + "\" \"" + Path.Combine(Dir, "seed.sql") + "\"");
             Start("sqlserver", HqSqlPort, HqSqlPort + " \"" + Path.Combine(Dir, "hq", "hq.db") + "\"");
         }
 
@@ -77,7 +77,7 @@ namespace StoreSystems.Tests
         /// <summary>Runs SoltaNex.exe from a copy of its output folder; returns what it printed.</summary>
         public string RunSoltaNex()
         {
-            string app = CopyProgram("002_SoltaNex", "SoltaNex.exe", "app");
+            string app = CopyProgram("SoltaNex", "SoltaNex.exe", "app");
             var psi = new ProcessStartInfo("mono", "SoltaNex.exe") { WorkingDirectory = app, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             var output = new StringBuilder();
