@@ -192,7 +192,7 @@ namespace SoltaNex
                 throw;
             }
         }
-        public async Task<Tuple<MelteRex_Patcher_Service.WsrvResponse, bool>> ArEScriptsRun(int manifestVersionId, long storeId)
+        public async Task<Tuple<MelteRex_Patcher_Service.WsrvResponse, bool>> AreScriptsRun(int manifestVersionId, long storeId)
         {
             try
             {
@@ -211,7 +211,7 @@ namespace SoltaNex
             }
             catch (Exception ex)
             {
-                Utility.Loggit("PatcherServiceAssistant.ArEScriptsRun:" + ex);
+                Utility.Loggit("PatcherServiceAssistant.AreScriptsRun:" + ex);
                 throw;
             }
         }

@@ -61,7 +61,7 @@ namespace SoltaNex
                     Utility.Loggit("Doing Versioning Checking");
                     DoVersioning();
                     GetVersionVariables();
-                    HandleSigletonChecking().Wait();
+                    HandleSingletonChecking().Wait();
                     UpdateScriptHistory();
 
                     Utility.Loggit("Cleaning Old Files");
@@ -104,7 +104,7 @@ namespace SoltaNex
 
         }
 
-        private static async Task HandleSigletonChecking()
+        private static async Task HandleSingletonChecking()
         {
             await Updator.CheckForNewSingletons();
 

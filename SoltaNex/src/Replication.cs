@@ -210,21 +210,21 @@ namespace SoltaNex
 		        //., they can not get behind in deleting rows
 		        int deleteCount = 0;
 		        Loggit("Cleaning Up logs", false, false); 
-				using (SqlConnection beeCon = new SqlConnection(dsConnThread))
+				using (SqlConnection deleteConn = new SqlConnection(dsConnThread))
 				{
-					beeCon.Open();
-					using (SqlCommand beeCmd = beeCon.CreateCommand())
+					deleteConn.Open();
+					using (SqlCommand deleteCmd = deleteConn.CreateCommand())
 					{
-						beeCmd.CommandTimeout = 120;
+						deleteCmd.CommandTimeout = 120;
 						StringBuilder deletestr = new StringBuilder();
-						foreach (long beeTemp in lstDeleteCheck)
+						foreach (long dmlLogId in lstDeleteCheck)
 						{
 							deleteCount++;
 							if (deletestr.Length > 0)
 							{
 								deletestr.Append(",");
 							}
-							deletestr.Append(beeTemp);
+							deletestr.Append(dmlLogId);
 							Thread.Sleep(0);
 
 							if (deleteCount > 30000)
@@ -232,8 +232,8 @@ namespace SoltaNex
 								//It might be nice to run the delete in batches only if the log count
 								//,gets quite large.
 								string del = "delete from dmllogs where dmllogid in (" + deletestr.ToString() + ")";
-								beeCmd.CommandText = del;
-								beeCmd.ExecuteNonQuery();
+								deleteCmd.CommandText = del;
+								deleteCmd.ExecuteNonQuery();
 								deleteCount = 0;
 								deletestr.Clear();
 							}
@@ -243,11 +243,11 @@ namespace SoltaNex
 							//leftover after deletion loop above, we need to perform a delete
 							//,for it.
 							string del = "delete from dmllogs where dmllogid in (" + deletestr.ToString() + ")";
-							beeCmd.CommandText = del;
-							beeCmd.ExecuteNonQuery();
+							deleteCmd.CommandText = del;
+							deleteCmd.ExecuteNonQuery();
 						}
-						beeCmd.CommandText = "delete from dmllogs where TableName = 'System_Log'";
-						beeCmd.ExecuteNonQuery();
+						deleteCmd.CommandText = "delete from dmllogs where TableName = 'System_Log'";
+						deleteCmd.ExecuteNonQuery();
 					}
 				}
 				#endregion
@@ -268,17 +268,17 @@ namespace SoltaNex
 
             try
             {
-	            using (SqlConnection beeConnTemp = new SqlConnection(dsConnThread))
+	            using (SqlConnection logCheckConn = new SqlConnection(dsConnThread))
 	            {
 		            strLogFilePath = BasePath + "\\ReplicationLogs\\";
 		            if (!Directory.Exists(strLogFilePath))
 		            {
 			            Directory.CreateDirectory(strLogFilePath);
 		            }
-		            beeConnTemp.Open();
+		            logCheckConn.Open();
 		            using (
 			            SqlCommand cmdLogCheck = new SqlCommand("select  count(0) from dmllogs where TableName != 'System_Log'",
-				            beeConnTemp))
+				            logCheckConn))
 		            {
 			            int logrecs = 0;
 			            object count = cmdLogCheck.ExecuteScalar();
@@ -331,13 +331,13 @@ namespace SoltaNex
 
 			try
 			{
-				using (SqlConnection beeConnTemp = new SqlConnection(dsConnThread))
+				using (SqlConnection logCheckConn = new SqlConnection(dsConnThread))
 				{
 					strLogFilePath = BasePath + "\\ReplicationLogs\\";
-					beeConnTemp.Open();
+					logCheckConn.Open();
 					using (
 						SqlCommand cmdLogCheck = new SqlCommand("select count(0) from Rep_Tracking_File where  ServerConfirmGotFile is null",
-							beeConnTemp))
+							logCheckConn))
 					{
 						int logrecs = 0;
 						object count = cmdLogCheck.ExecuteScalar();
@@ -400,7 +400,7 @@ namespace SoltaNex
 				bind.SendTimeout = new TimeSpan(0, 20, 0);
 				bind.ReceiveTimeout = new TimeSpan(0, 20, 0);
 				client = new ReplicationService.ReplicationServiceClient(bind, endPoint);
-				string rtBeeQuery = @"Update Rep_Tracking_File set ServerConfirmGotFile=CURRENT_TIMESTAMP where Rep_Tracking_File_ID={0}";
+				string confirmGotFileQuery = @"Update Rep_Tracking_File set ServerConfirmGotFile=CURRENT_TIMESTAMP where Rep_Tracking_File_ID={0}";
 				using (SqlConnection tConn = new SqlConnection(strDBConnString))
 				{
 					strLogFilePath = BasePath + "\\ReplicationLogs\\";
@@ -447,7 +447,7 @@ namespace SoltaNex
 											{
                                                 try
                                                 {
-                                                    tCmd.CommandText = string.Format(rtBeeQuery, repFile.Rep_Tracking_File_ID);
+                                                    tCmd.CommandText = string.Format(confirmGotFileQuery, repFile.Rep_Tracking_File_ID);
                                                     tCmd.ExecuteScalar();
                                                 }
                                                 catch (Exception e)
@@ -473,7 +473,7 @@ namespace SoltaNex
                                 {
                                     try
                                     {
-	                                    tCmd.CommandText = string.Format(rtBeeQuery, repFile.Rep_Tracking_File_ID);
+	                                    tCmd.CommandText = string.Format(confirmGotFileQuery, repFile.Rep_Tracking_File_ID);
 	                                    tCmd.ExecuteScalar();
                                     }
                                     catch (Exception e)

@@ -252,7 +252,7 @@ namespace SoltaNex
 
                 foreach (var version in versions.Item2)
                 {
-                    var scriptsRun = await assistant.ArEScriptsRun(version.Item2, storeId);
+                    var scriptsRun = await assistant.AreScriptsRun(version.Item2, storeId);
                     if (scriptsRun.Item1.ErrorCode != WsrvResponseErrorCode.None || scriptsRun.Item2)
                     {
                         continue;

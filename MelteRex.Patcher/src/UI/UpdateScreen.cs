@@ -132,27 +132,27 @@ namespace MelteRex.Patcher.UI
                 timer.Stop();
                 btnCancel.Enabled = true;
                 pictureBox1.Visible = true;
-                var c = updatemanAssem.GetType("MelteRex.UpdateManager.Engine");
-                var x = Activator.CreateInstance(c);
-                c.GetProperty("AppWorkingDirectory").SetValue(x, Program.WorkingDirectory);
-                c.GetProperty("ConnectionString").SetValue(x, Program.Conn);
-                c.GetProperty("OnlineRepository").SetValue(x, Program.OnlineRepository);
-                c.GetProperty("PatcherServiceAddress").SetValue(x, Program.PatcherAddress);
+                var engineType = updatemanAssem.GetType("MelteRex.UpdateManager.Engine");
+                var engine = Activator.CreateInstance(engineType);
+                engineType.GetProperty("AppWorkingDirectory").SetValue(engine, Program.WorkingDirectory);
+                engineType.GetProperty("ConnectionString").SetValue(engine, Program.Conn);
+                engineType.GetProperty("OnlineRepository").SetValue(engine, Program.OnlineRepository);
+                engineType.GetProperty("PatcherServiceAddress").SetValue(engine, Program.PatcherAddress);
                 // Convert.ToInt64 throws on non-numeric input, and the catch below reports that.
-                c.GetProperty("StoreId").SetValue(x, Convert.ToInt64(Program.Store_ID));
-                c.GetProperty("LocalupdatePath").SetValue(x, Program.localUPath);
-                c.GetProperty("LocalServerPatchLocation").SetValue(x, Program.localServerPatchLoc);
+                engineType.GetProperty("StoreId").SetValue(engine, Convert.ToInt64(Program.Store_ID));
+                engineType.GetProperty("LocalupdatePath").SetValue(engine, Program.localUPath);
+                engineType.GetProperty("LocalServerPatchLocation").SetValue(engine, Program.localServerPatchLoc);
                 // The engine gets the same source the Cancel button triggers.
-                c.GetProperty("TokenSource").SetValue(x, tokensource);
+                engineType.GetProperty("TokenSource").SetValue(engine, tokensource);
                 // dynamic lets the returned task be awaited without a compile-time reference to
                 // the engine's types. The awaited result comes back as a plain object.
-                dynamic domainX = c.GetMethod("DoPatching").Invoke(x, new object[] { cancelToken, prg });
-                object setup = await domainX;
+                dynamic patchTask = engineType.GetMethod("DoPatching").Invoke(engine, new object[] { cancelToken, prg });
+                object patchResult = await patchTask;
 
-                var patchResultt = updatemanAssem.GetType("MelteRex.UpdateManager.Elements.PatchResult");
+                var patchResultType = updatemanAssem.GetType("MelteRex.UpdateManager.Elements.PatchResult");
                 // The result is matched by its ToString text, so these case labels must match the
                 // engine's member names exactly.
-                switch (patchResultt.GetProperty("Result").GetValue(setup).ToString())
+                switch (patchResultType.GetProperty("Result").GetValue(patchResult).ToString())
                 {
                     case "None":
                         prgIndivid.Value = 100;
@@ -169,7 +169,7 @@ namespace MelteRex.Patcher.UI
 
                     default:
 
-                        MessageBox.Show(this, "Patching process failed error returned was: " + patchResultt.GetProperty("Result").GetValue(setup).ToString() + " " + patchResultt.GetProperty("AdditionalInfo").GetValue(setup).ToString());
+                        MessageBox.Show(this, "Patching process failed error returned was: " + patchResultType.GetProperty("Result").GetValue(patchResult).ToString() + " " + patchResultType.GetProperty("AdditionalInfo").GetValue(patchResult).ToString());
                         Close();
                         break;
                 }
