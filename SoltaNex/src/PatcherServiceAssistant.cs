@@ -44,8 +44,7 @@ namespace SoltaNex
 
                 using (MelteRex_Patcher_Service.MelteRexPatcherServiceClient client = new MelteRex_Patcher_Service.MelteRexPatcherServiceClient(basicHttpBinding, endpointAddress))
                 {
-                    var resp = await client.GetLastestManifestVersionAsync(_secToken, storeId, manifestGroup, lastManifestId).ConfigureAwait(false);
-                    return resp;
+                    return await client.GetLastestManifestVersionAsync(_secToken, storeId, manifestGroup, lastManifestId).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)
@@ -67,8 +66,7 @@ namespace SoltaNex
 
                 using (MelteRex_Patcher_Service.MelteRexPatcherServiceClient client = new MelteRex_Patcher_Service.MelteRexPatcherServiceClient(basicHttpBinding, endpointAddress))
                 {
-                    var resp = await client.GetLatestManifestFilesAsync(_secToken, storeId, lastManifestId).ConfigureAwait(false);
-                    return resp;
+                    return await client.GetLatestManifestFilesAsync(_secToken, storeId, lastManifestId).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)
@@ -90,8 +88,7 @@ namespace SoltaNex
 
                 using (MelteRex_Patcher_Service.MelteRexPatcherServiceClient client = new MelteRex_Patcher_Service.MelteRexPatcherServiceClient(basicHttpBinding, endpointAddress))
                 {
-                    var resp = await client.GetManifestVersionScriptsAsync(_secToken, storeId, manifestVersionId).ConfigureAwait(false);
-                    return resp;
+                    return await client.GetManifestVersionScriptsAsync(_secToken, storeId, manifestVersionId).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)
@@ -113,8 +110,7 @@ namespace SoltaNex
 
                 using (MelteRex_Patcher_Service.MelteRexPatcherServiceClient client = new MelteRex_Patcher_Service.MelteRexPatcherServiceClient(basicHttpBinding, endpointAddress))
                 {
-                    var resp = await client.GetScriptsToApplyAsync(_secToken, storeId, lastScriptId).ConfigureAwait(false);
-                    return resp;
+                    return await client.GetScriptsToApplyAsync(_secToken, storeId, lastScriptId).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)
@@ -136,8 +132,7 @@ namespace SoltaNex
 
                 using (MelteRex_Patcher_Service.MelteRexPatcherServiceClient client = new MelteRex_Patcher_Service.MelteRexPatcherServiceClient(basicHttpBinding, endpointAddress))
                 {
-                    var resp = await client.SendManifestVersionResultIAsync(_secToken, macAddress, machineName, storeId, manifestVersionId, attemptDate, isSuccess, result).ConfigureAwait(false);
-                    return resp;
+                    return await client.SendManifestVersionResultIAsync(_secToken, macAddress, machineName, storeId, manifestVersionId, attemptDate, isSuccess, result).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)
@@ -159,8 +154,7 @@ namespace SoltaNex
 
                 using (MelteRex_Patcher_Service.MelteRexPatcherServiceClient client = new MelteRex_Patcher_Service.MelteRexPatcherServiceClient(basicHttpBinding, endpointAddress))
                 {
-                    var resp = await client.SendManifestVersionResultAsync(_secToken, storeId, manifestVersionId, attemptDate, isSuccess, result).ConfigureAwait(false);
-                    return resp;
+                    return await client.SendManifestVersionResultAsync(_secToken, storeId, manifestVersionId, attemptDate, isSuccess, result).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)
@@ -182,8 +176,7 @@ namespace SoltaNex
 
                 using (MelteRex_Patcher_Service.MelteRexPatcherServiceClient client = new MelteRex_Patcher_Service.MelteRexPatcherServiceClient(basicHttpBinding, endpointAddress))
                 {
-                    var resp = await client.SendScriptResultAsync(_secToken, storeId, scriptId, attemptDate, isSuccess, result).ConfigureAwait(false);
-                    return resp;
+                    return await client.SendScriptResultAsync(_secToken, storeId, scriptId, attemptDate, isSuccess, result).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)
@@ -205,8 +198,7 @@ namespace SoltaNex
 
                 using (MelteRex_Patcher_Service.MelteRexPatcherServiceClient client = new MelteRex_Patcher_Service.MelteRexPatcherServiceClient(basicHttpBinding, endpointAddress))
                 {
-                    var resp = await client.ScriptsRunOkAsync(_secToken, storeId, manifestVersionId).ConfigureAwait(false);
-                    return resp;
+                    return await client.ScriptsRunOkAsync(_secToken, storeId, manifestVersionId).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)
@@ -228,8 +220,7 @@ namespace SoltaNex
 
                 using (MelteRex_Patcher_Service.MelteRexPatcherServiceClient client = new MelteRex_Patcher_Service.MelteRexPatcherServiceClient(basicHttpBinding, endpointAddress))
                 {
-                    var resp = await client.GetAllLastManifestVersionIDsAsync(_secToken, storeId).ConfigureAwait(false);
-                    return resp;
+                    return await client.GetAllLastManifestVersionIDsAsync(_secToken, storeId).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)

@@ -108,7 +108,7 @@ namespace SoltaNex
         {
             await Updator.CheckForNewSingletons();
 
-            var HandleResult = await Updator.GetJson();
+            await Updator.GetJson();
 
            await Updator.GetDBUp();
 
@@ -626,7 +626,7 @@ namespace SoltaNex
                                 sqlConn.Open();
                                 Utility.Loggit("Updating store grading");
                                 sqlCmd.CommandText = "update System_Default set Default_Value=@StoreGrading where System_Default_ID=34";
-                                sqlCmd.Parameters.AddWithValue("@StoreGrading", (object)lstStore[0].StoreGrading ?? string.Empty);
+                                sqlCmd.Parameters.AddWithValue("@StoreGrading", lstStore[0].StoreGrading ?? string.Empty);
                                 sqlCmd.ExecuteNonQuery();
                             }
                             sqlConn.Close();
@@ -911,12 +911,12 @@ namespace SoltaNex
                                             {
                                                 intInsertRecords++;
                                                 sbMasterInsert.Append(string.Format("(@Code{0},@Category{0},@Brand{0},@Description{0},5,4,0,1,1,0,null,0,@MasterProduct{0},CURRENT_TIMESTAMP,@MasterSupplier{0},5,5),", intInsertRecords));
-                                                lstInsertParams.Add(new SqlParameter("@Code" + intInsertRecords, (object)lstItm.Model_Code));
-                                                lstInsertParams.Add(new SqlParameter("@Category" + intInsertRecords, (object)category_id));
-                                                lstInsertParams.Add(new SqlParameter("@Brand" + intInsertRecords, (object)make_id));
-                                                lstInsertParams.Add(new SqlParameter("@Description" + intInsertRecords, (object)lstItm.Description));
-                                                lstInsertParams.Add(new SqlParameter("@MasterProduct" + intInsertRecords, (object)lstItm.Master_Product_ID));
-                                                lstInsertParams.Add(new SqlParameter("@MasterSupplier" + intInsertRecords, (object)lstItm.Master_Supplier_ID));
+                                                lstInsertParams.Add(new SqlParameter("@Code" + intInsertRecords, lstItm.Model_Code));
+                                                lstInsertParams.Add(new SqlParameter("@Category" + intInsertRecords, category_id));
+                                                lstInsertParams.Add(new SqlParameter("@Brand" + intInsertRecords, make_id));
+                                                lstInsertParams.Add(new SqlParameter("@Description" + intInsertRecords, lstItm.Description));
+                                                lstInsertParams.Add(new SqlParameter("@MasterProduct" + intInsertRecords, lstItm.Master_Product_ID));
+                                                lstInsertParams.Add(new SqlParameter("@MasterSupplier" + intInsertRecords, lstItm.Master_Supplier_ID));
                                             }
                                         }
 
@@ -1130,7 +1130,7 @@ namespace SoltaNex
 
                         List<long> updateprocessedids = new List<long>();
 
-                        bool blnVersionsExists = (lstUpdates.Where(i => i.Type == eUpdateType.Version).ToList().Count() > 0) ? true : false;
+                        bool blnVersionsExists = lstUpdates.Any(i => i.Type == eUpdateType.Version);
 
                         bool blnBackupresult = false;
 
@@ -1242,7 +1242,7 @@ namespace SoltaNex
 
 
                 //Clean up Log Files
-                foreach (string strFileName in Directory.GetFiles(strpath, "*" + "log.txt"))
+                foreach (string strFileName in Directory.GetFiles(strpath, "*log.txt"))
                 {
                     FileInfo fi = new FileInfo(strFileName);
                     var accessTime = fi.LastAccessTime;

@@ -392,9 +392,9 @@ namespace SoltaNex
 
 			try
 			{
-				bind.MaxReceivedMessageSize = 2147483647;
+				bind.MaxReceivedMessageSize = int.MaxValue;
 				bind.MaxBufferSize = int.MaxValue;
-				bind.MaxBufferPoolSize = 2147483647;
+				bind.MaxBufferPoolSize = int.MaxValue;
 				bind.MessageEncoding = WSMessageEncoding.Mtom;
 				bind.TransferMode = TransferMode.Streamed;
 				bind.SendTimeout = new TimeSpan(0, 20, 0);
